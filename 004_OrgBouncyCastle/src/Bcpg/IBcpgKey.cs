@@ -1,0 +1,7 @@
+namespace Org.BouncyCastle.Bcpg
+{
+	public interface IBcpgKey
+	{
+		string Format { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Org.BouncyCastle.Bcpg
+{
+	public enum UserAttributeSubpacketTag
+	{
+		ImageAttribute = 1
+	}
+}

@@ -1,0 +1,62 @@
+using System;
+using Newtonsoft.Json;
+
+namespace IxreRen
+{
+    public static class ClientParameterGeneration
+    {
+        public static string mockCAShareSignatureClientParameter(ConfigInfo config)
+        {
+            //文件信息
+            //签章文件信息
+            string _filePath = config.FilePath;
+            // For SavePath "D:\out\a.pdf", the save folder becomes "D:\out" and the file name "a";
+            // the client adds the extension itself.
+            string _SavePath = config.SavePath;
+            Document awaitingSignatureFile = new Document()
+            {
+                awaitingSignatureFilePath = _filePath,
+                awaitingSignatureFileName = System.IO.Path.GetFileName(_filePath),
+                signatureFileSavePath = System.IO.Path.GetDirectoryName(_SavePath),
+                signatureFileName = System.IO.Path.GetFileNameWithoutExtension(_SavePath),
+                awaitingSignatureFileType = "pdf"
+            };
+
+            //交易系统配置
+            tradingSystemConfig tradingSystemConfig = new tradingSystemConfig()
+            {
+                callbackRequestUrl = "http://127.0.0.1:64365"
+            };
+
+            //CA防篡改签章组件配置信息
+            CaShareComponentConfig caShareComponentConfig = new CaShareComponentConfig();
+            caShareComponentConfig.tradingSystemCode = config.TradingSystemCode;
+            caShareComponentConfig.serviceUrl = config.Url.Replace("/CAShare/Components", "");
+            caShareComponentConfig.clientId = config.ClientId;
+            caShareComponentConfig.clientSecret = config.ClientSecret;
+            caShareComponentConfig.signatureSecret = config.SignatureSecret;
+
+
+            //签章参数
+            var keyParameter = new SignatureSealComponentConfig
+            {
+                document = new Document[] { awaitingSignatureFile },
+                tradingSystemConfig = tradingSystemConfig,
+                caShareComponentConfig = caShareComponentConfig
+            };
+
+            //打包全部完成
+            var theFinallySendParam = new MessageModel
+            {
+                CAShareUseScene =  "00",
+                keyParameter = keyParameter
+            };
+            string theFinallyJson = JsonConvert.SerializeObject(theFinallySendParam);
+            // The logged copy leaves out caShareComponentConfig, so the client id and secrets
+            // never reach the log file.
+            string theLogJson = JsonConvert.SerializeObject(new { theFinallySendParam.CAShareUseScene, keyParameter.document, keyParameter.tradingSystemConfig });
+            HRLog.writeLog("请求参数：" + theLogJson);
+            return theFinallyJson;
+        }
+    }
+}

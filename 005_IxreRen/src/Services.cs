@@ -1,0 +1,74 @@
+using System;
+using System.Net.WebSockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Microsoft.Win32;
+using System.Diagnostics;
+
+namespace IxreRen
+{
+    /// <summary>
+    /// Launches the signing client and passes the request to it over the WebSocket.
+    /// </summary>
+    public static class Services
+    {
+        //打开CA程序
+        public static void Start()
+        {
+            //通过注册表，查找自定义协议关联的本地应用程序
+
+            if (Process.GetProcessesByName("CAShareSignatureClient").Length < 5)
+            {
+                string ProgId = "CAShareDetectInstallTool";
+                RegistryKey regKey = Registry.ClassesRoot.OpenSubKey($"{ProgId}\\shell\\open\\command", false);
+                // The command registered for the protocol, with its "%1" placeholder removed,
+                // gives the executable path.
+                string path = regKey.GetValue("").ToString().Replace("\"%1\"", "").Trim();
+
+                var process = new Process();
+                process.StartInfo.UseShellExecute = false;
+                process.StartInfo.RedirectStandardOutput = true;
+                process.StartInfo.RedirectStandardInput = true;
+                process.StartInfo.CreateNoWindow = true;
+                // Launched directly with a protocol-style argument rather than through the shell.
+                process.StartInfo.Arguments = $"{ProgId}://websocket?flag=0";
+                process.StartInfo.FileName = path;
+                process.Start();
+            }
+        }
+
+        public static async Task WebSocket(string msg)
+        {
+            try
+            {
+
+                ClientWebSocket _webSocket = new ClientWebSocket();
+                CancellationToken _cancellation = new CancellationToken();
+                string url = "ws://127.0.0.1:12345";
+                HRLog.writeLog("当前WebSocket状态：" + _webSocket.State.ToString());
+                HRLog.writeLog("开始连接 web");
+                await _webSocket.ConnectAsync(new Uri(url), _cancellation);//连接指定URL
+                HRLog.writeLog("连接后的WebSocket状态：" + _webSocket.State.ToString());
+                
+                
+                var bsend = Encoding.UTF8.GetBytes(msg);  //发送内容
+                await _webSocket.SendAsync(new ArraySegment<byte>(bsend), WebSocketMessageType.Text, true, _cancellation);//发送bsend字节数组
+                
+              
+                
+                HRLog.writeLog("发送数据后的WebSocket状态：" + _webSocket.State.ToString());
+                HRLog.writeLog("再次打印WebSocket状态：" + _webSocket.State.ToString());
+                
+            }
+            catch (Exception ex)
+            {
+                // On any failure the method logs, waits one second and tries again, with no limit
+                // on the number of attempts.
+                HRLog.writeLog(ex.Message);
+                Thread.Sleep(1000);
+                await WebSocket(msg);
+            }
+        }
+    }
+}
