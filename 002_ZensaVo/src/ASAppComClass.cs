@@ -445,5 +445,7 @@ namespace ZensaVo
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(103)]
 		public virtual extern int AS_TcpDisConnectDevice();
+
+		public virtual extern event _DASAppComEvents_AS_PenOperationEventHandler AS_PenOperation;
 	}
 }

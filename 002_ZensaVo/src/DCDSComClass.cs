@@ -281,5 +281,7 @@ namespace ZensaVo
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(50)]
         public virtual extern int set_line_count(int lineCount);
+
+        public virtual extern event _DDCDSComEvents_PenOperationEventHandler PenOperation;
     }
 }

@@ -270,5 +270,6 @@ namespace ZensaVo {
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(55)]
     [return: MarshalAs(UnmanagedType.BStr)]
     public extern virtual string get_hwr_data();
+    public extern virtual event _DDSPSComEvents_PenOperationEventHandler PenOperation;
   }
 }

@@ -201,5 +201,11 @@ namespace NorvaRix
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(55)]
         public virtual extern int SetShowSkin(int skin, [MarshalAs(UnmanagedType.BStr)] string json);
+
+        public virtual extern event _DBJCAPdfSealEvents_PdfSignedEventEventHandler PdfSignedEvent;
+
+        public virtual extern event _DBJCAPdfSealEvents_PdfRemovedEventEventHandler PdfRemovedEvent;
+
+        public virtual extern event _DBJCAPdfSealEvents_PdfVerifyEventEventHandler PdfVerifyEvent;
     }
 }

@@ -236,7 +236,7 @@ namespace NorvaRix
 
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

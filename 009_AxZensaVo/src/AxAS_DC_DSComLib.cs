@@ -533,7 +533,7 @@ namespace AxZensaVo
 
             // Property getter on the COM interface; a failure here surfaces as a COMException to
             // the caller.
-            string retVal = ocx.extend_screen_pos;
+            string retVal = ocx.get_extend_screen_pos();
             return retVal;
         }
 
@@ -547,7 +547,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_device_status", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.device_status;
+            int retVal = ocx.get_device_status();
             return retVal;
         }
 
@@ -594,7 +594,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_version", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.version;
+            string retVal = ocx.get_version();
             return retVal;
         }
 

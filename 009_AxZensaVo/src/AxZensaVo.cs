@@ -56,6 +56,13 @@ namespace AxZensaVo
 			// control as sender.
 			parent.RaiseOnAS_PenOperation(parent, e);
 		}
+
+		/// <summary>
+		/// Called with an event object already built. It forwards straight to the parent,
+		/// which raises AS_PenOperation only when there are handlers.
+		/// </summary>
+		public virtual void AS_PenOperation(object sender, _DASAppComEvents_AS_PenOperationEvent e)
+		{ this.parent.RaiseOnAS_PenOperation(sender, e); }
 	}
 	
 	/// <summary>
@@ -153,7 +160,7 @@ namespace AxZensaVo
 			// Property reads go through the same null check as methods but are exposed as get_
 			// methods rather than .NET properties. Each call reads the live value from the
 			// control.
-			string returnValue = this.ocx.script_data;
+			string returnValue = this.ocx.get_script_data();
 			return returnValue;
 		}
 		
@@ -218,7 +225,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_version", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.version;
+			string returnValue = this.ocx.get_version();
 			return returnValue;
 		}
 		
@@ -405,7 +412,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_hwr_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.hwr_data;
+			string returnValue = this.ocx.get_hwr_data();
 			return returnValue;
 		}
 		
@@ -484,7 +491,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_business_string", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.business_string;
+			string returnValue = this.ocx.get_business_string();
 			return returnValue;
 		}
 		
@@ -566,7 +573,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_device_status", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.device_status;
+			int returnValue = this.ocx.get_device_status();
 			return returnValue;
 		}
 		
@@ -664,7 +671,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_extend_screen_pos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.extend_screen_pos;
+			string returnValue = this.ocx.get_extend_screen_pos();
 			return returnValue;
 		}
 		
