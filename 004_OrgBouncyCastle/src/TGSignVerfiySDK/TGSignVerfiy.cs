@@ -184,7 +184,7 @@ namespace TGSignVerfiySDK
                     {
                         foreach (DerSequence seq in signInfo.AuthenticatedAttributes)
                         {
-                            X509Attribute attr = new X509Attribute(seq);
+                            X509Attribute attr = new X509Attribute(((DerObjectIdentifier)seq[0]).Id, new Asn1EncodableVector(((Asn1Set)seq[1]).ToArray()));
                             if (attr.Oid.CompareTo(szOID_RSA_messageDigest) == 0)
                             {
                                 p7Inf.sigDigest = ((DerOctetString)attr.GetValues()[0]).GetOctets();

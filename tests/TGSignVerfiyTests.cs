@@ -1,0 +1,105 @@
+extern alias tgsdk;
+using System;
+using System.Text;
+using Org.BouncyCastle.Asn1.GM;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Crypto.Signers;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using Org.BouncyCastle.X509.Store;
+using tgsdk::TGSignVerfiySDK;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    public class TGSignVerfiyTests
+    {
+        static readonly SecureRandom Random = new SecureRandom();
+        static readonly byte[] Original = Encoding.UTF8.GetBytes("待签章原文 original text");
+        static readonly string OriginalB64 = Convert.ToBase64String(Original);
+        static readonly string ChangedB64 = Convert.ToBase64String(Encoding.UTF8.GetBytes("changed text"));
+        readonly TGSignVerfiyInterface sdk = new TGSignVerfiy();
+
+        static AsymmetricCipherKeyPair RsaKeys()
+        {
+            var generator = new RsaKeyPairGenerator();
+            generator.Init(new KeyGenerationParameters(Random, 2048));
+            return generator.GenerateKeyPair();
+        }
+
+        static AsymmetricCipherKeyPair Sm2Keys()
+        {
+            var generator = new ECKeyPairGenerator();
+            generator.Init(new ECKeyGenerationParameters(GMObjectIdentifiers.sm2p256v1, Random));
+            return generator.GenerateKeyPair();
+        }
+
+        static X509Certificate Certificate(AsymmetricCipherKeyPair keys, string signatureAlgorithm)
+        {
+            var generator = new X509V3CertificateGenerator();
+            var name = new X509Name("CN=TGSignVerfiy test");
+            generator.SetSerialNumber(BigInteger.ValueOf(DateTime.UtcNow.Ticks));
+            generator.SetIssuerDN(name);
+            generator.SetSubjectDN(name);
+            generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            generator.SetNotAfter(DateTime.UtcNow.AddDays(30));
+            generator.SetPublicKey(keys.Public);
+            return generator.Generate(new Asn1SignatureFactory(signatureAlgorithm, keys.Private, Random));
+        }
+
+        static string Sign(ISigner signer, ICipherParameters key, byte[] data)
+        {
+            signer.Init(true, key);
+            signer.BlockUpdate(data, 0, data.Length);
+            return Convert.ToBase64String(signer.GenerateSignature());
+        }
+
+        static string P7(AsymmetricCipherKeyPair keys, X509Certificate cert, byte[] signedContent)
+        {
+            var generator = new CmsSignedDataGenerator();
+            generator.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
+            generator.AddCertificates(X509StoreFactory.Create("Certificate/Collection", new X509CollectionStoreParameters(new[] { cert })));
+            return Convert.ToBase64String(generator.Generate(new CmsProcessableByteArray(signedContent), false).GetEncoded("DER"));
+        }
+
+        [Fact]
+        public void Pkcs1_rsa_and_sm2_verify_and_fail_on_a_changed_original()
+        {
+            var rsa = RsaKeys();
+            string rsaCert = Convert.ToBase64String(Certificate(rsa, "SHA256WITHRSA").GetEncoded());
+            string rsaSignature = Sign(SignerUtilities.GetSigner("SHA256WITHRSA"), rsa.Private, Original);
+            Assert.Equal(0, sdk.TG_VerifyData(rsaCert, TGSignDataVeriType.TGSVT_2M_SIGN_PKCS1, OriginalB64, rsaSignature, ""));
+            Assert.Equal(23007, sdk.TG_VerifyData(rsaCert, TGSignDataVeriType.TGSVT_2M_SIGN_PKCS1, ChangedB64, rsaSignature, ""));
+
+            var sm2 = Sm2Keys();
+            string sm2Cert = Convert.ToBase64String(Certificate(sm2, GMObjectIdentifiers.sm2sign_with_sm3.Id).GetEncoded());
+            string sm2Signature = Sign(new SM2Signer(), new ParametersWithRandom(sm2.Private, Random), Original);
+            Assert.Equal(0, sdk.TG_VerifyData(sm2Cert, TGSignDataVeriType.TGSVT_2M_SIGN_PKCS1, OriginalB64, sm2Signature, ""));
+            Assert.Equal(23007, sdk.TG_VerifyData(sm2Cert, TGSignDataVeriType.TGSVT_2M_SIGN_PKCS1, ChangedB64, sm2Signature, ""));
+        }
+
+        [Fact]
+        public void P7_with_signed_attributes_checks_the_message_digest()
+        {
+            var rsa = RsaKeys();
+            X509Certificate cert = Certificate(rsa, "SHA256WITHRSA");
+            Assert.Equal(0, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, OriginalB64, P7(rsa, cert, Original), null));
+            Assert.Equal(23009, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, ChangedB64, P7(rsa, cert, Original), null));
+        }
+
+        [Fact]
+        public void Bad_requests_return_their_error_codes()
+        {
+            Assert.Equal(10005, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, OriginalB64, "", null));
+            Assert.Equal(10005, sdk.TG_VerifyData("", TGSignDataVeriType.TGSVT_2M_SIGN_PKCS1, OriginalB64, "AAAA", null));
+            Assert.Equal(10001, sdk.TG_VerifyData(null, 99, OriginalB64, "AAAA", null));
+            Assert.Equal(23013, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, OriginalB64, Convert.ToBase64String(Original), null));
+        }
+    }
+}
