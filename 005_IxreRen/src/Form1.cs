@@ -5,6 +5,7 @@ using System.Net.Security;
 using System.Security.Principal;
 using System.Text;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 
 namespace IxreRen
 {
@@ -64,6 +65,25 @@ namespace IxreRen
             this.Close();
         }
         #endregion
+
+        /// <summary>
+        /// Decodes the Base64 request to the JSON of a ConfigInfo, builds the client message and
+        /// hands it to the signing client. The hand-off awaits on this form's thread, so Start
+        /// returns at its first wait instead of blocking the form; failures are logged.
+        /// </summary>
+        private async void Start()
+        {
+            try
+            {
+                ConfigInfo config = JsonConvert.DeserializeObject<ConfigInfo>(Base64Decode(str签章参数信息));
+                string msg = ClientParameterGeneration.mockCAShareSignatureClientParameter(config);
+                await CAShareDetectInstallTool.Start(msg);
+            }
+            catch (Exception ex)
+            {
+                HRLog.writeLog("签章启动失败，" + ex.Message);
+            }
+        }
 
         /// <summary>
         /// Base64解密
