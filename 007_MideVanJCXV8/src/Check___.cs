@@ -33,14 +33,14 @@ namespace MideVan.JCX.签章_金格V8_一汽
             //是否安装 
             if (!CheckIs安装())
             {
-                return 检查结果.不通过;
+                return 检查结果.检查不通过;
             }
 
             //版本号
             Version = RegistryFunc.GetRegistryValue(Microsoft.Win32.Registry.LocalMachine, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\" + programe + @"\iSignature 主程序文件", "Ver");
-            if (Check配置版本号() == 检查结果.不通过)
+            if (Check配置版本号() == 检查结果.检查不通过)
             {
-                return 检查结果.不通过;
+                return 检查结果.检查不通过;
             }
 
 
@@ -68,11 +68,11 @@ namespace MideVan.JCX.签章_金格V8_一汽
 @"{F8378E30-1CC1-4FA0-A206-AA279149B95E}", };
 
             // Every listed CLSID must be registered; a single missing one means reinstalling.
-            if (CheckByCLSID(reg1) == 检查结果.不通过)
+            if (CheckByCLSID(reg1) == 检查结果.检查不通过)
             {
                 Command = "安装";
                 CheckResult = "检测到金格签章存在未注册的dll或ocx文件，需要重装";
-                return 检查结果.不通过;
+                return 检查结果.检查不通过;
             }
 
             //是否有旧版本的金格签章
@@ -83,13 +83,13 @@ namespace MideVan.JCX.签章_金格V8_一汽
             {
                 Command = "修复";
                 CheckResult = "检测到有其他版本的金格签章驱动，为防止冲突需要卸载！";
-                return 检查结果.不通过;
+                return 检查结果.检查不通过;
             }
 
             // On a pass the offered action is uninstall.
             Command = "卸载";
             CheckResult = "通过";
-            return 检查结果.通过;
+            return 检查结果.检查通过;
 
 
         }
