@@ -50,20 +50,17 @@ namespace MideVan.QDFUJC.Common
         public static List<string> ExistElseVersion(string name)
         {
             List<string> uninstallStrings = new List<string>();
-            foreach (string uninstall in new[] { 安装程序Info.Uninstall32, 安装程序Info.Uninstall64 })
+            foreach (string entry in 安装程序Info.Entries(false))
             {
-                foreach (string entry in 安装程序Info.Entries(uninstall))
+                string displayName = RegistryFunc.GetRegistryValue(Registry.LocalMachine, entry, "DisplayName");
+                string keyName = 安装程序Info.KeyName(entry);
+                bool isISignature = keyName.IndexOf("iSignature", StringComparison.OrdinalIgnoreCase) >= 0
+                    || displayName.IndexOf("iSignature", StringComparison.OrdinalIgnoreCase) >= 0;
+                bool isName = name.Length > 0 && (keyName == name || displayName == name);
+                string uninstallString = RegistryFunc.GetRegistryValue(Registry.LocalMachine, entry, "UninstallString");
+                if (isISignature && !isName && uninstallString.Length > 0 && !uninstallStrings.Contains(uninstallString))
                 {
-                    string displayName = RegistryFunc.GetRegistryValue(Registry.LocalMachine, entry, "DisplayName");
-                    string keyName = 安装程序Info.KeyName(entry);
-                    bool isISignature = keyName.IndexOf("iSignature", StringComparison.OrdinalIgnoreCase) >= 0
-                        || displayName.IndexOf("iSignature", StringComparison.OrdinalIgnoreCase) >= 0;
-                    bool isName = name.Length > 0 && (keyName == name || displayName == name);
-                    string uninstallString = RegistryFunc.GetRegistryValue(Registry.LocalMachine, entry, "UninstallString");
-                    if (isISignature && !isName && uninstallString.Length > 0 && !uninstallStrings.Contains(uninstallString))
-                    {
-                        uninstallStrings.Add(uninstallString);
-                    }
+                    uninstallStrings.Add(uninstallString);
                 }
             }
             return uninstallStrings;

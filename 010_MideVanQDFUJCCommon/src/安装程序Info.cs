@@ -16,8 +16,8 @@ namespace MideVan.QDFUJC.Common
     /// </summary>
     public class 安装程序Info
     {
-        internal const string Uninstall64 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
-        internal const string Uninstall32 = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
+        private const string Uninstall64 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+        private const string Uninstall32 = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
 
         private readonly string name;
         private readonly bool is64位;
@@ -72,15 +72,12 @@ namespace MideVan.QDFUJC.Common
         /// </summary>
         private string Find(bool is按显示名称)
         {
-            foreach (string uninstall in is64位 ? new[] { Uninstall64 } : new[] { Uninstall32, Uninstall64 })
+            foreach (string entry in Entries(is64位))
             {
-                foreach (string entry in Entries(uninstall))
+                if (string.Equals(KeyName(entry), name, StringComparison.OrdinalIgnoreCase)
+                    || (is按显示名称 && string.Equals(RegistryFunc.GetRegistryValue(Registry.LocalMachine, entry, "DisplayName"), name, StringComparison.OrdinalIgnoreCase)))
                 {
-                    if (string.Equals(KeyName(entry), name, StringComparison.OrdinalIgnoreCase)
-                        || (is按显示名称 && string.Equals(RegistryFunc.GetRegistryValue(Registry.LocalMachine, entry, "DisplayName"), name, StringComparison.OrdinalIgnoreCase)))
-                    {
-                        return entry;
-                    }
+                    return entry;
                 }
             }
             return null;
@@ -95,15 +92,19 @@ namespace MideVan.QDFUJC.Common
         }
 
         /// <summary>
-        /// The registry paths of the entries under one Uninstall node.
+        /// The registry paths of the entries where a program of that kind registers itself: the
+        /// plain Uninstall node for a 64-bit program; WOW6432Node, then the plain node, otherwise.
         /// </summary>
-        internal static IEnumerable<string> Entries(string uninstall)
+        internal static IEnumerable<string> Entries(bool is64位)
         {
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(uninstall))
+            foreach (string uninstall in is64位 ? new[] { Uninstall64 } : new[] { Uninstall32, Uninstall64 })
             {
-                foreach (string subKey in key == null ? new string[0] : key.GetSubKeyNames())
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(uninstall))
                 {
-                    yield return uninstall + @"\" + subKey;
+                    foreach (string subKey in key == null ? new string[0] : key.GetSubKeyNames())
+                    {
+                        yield return uninstall + @"\" + subKey;
+                    }
                 }
             }
         }
