@@ -13,6 +13,8 @@ using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;
 using Org.BouncyCastle.X509.Store;
+using System.Security.Cryptography.X509Certificates;
+using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
 using tgsdk::TGSignVerfiySDK;
 using Xunit;
 
@@ -42,15 +44,43 @@ namespace MideVan.Tests
 
         static X509Certificate Certificate(AsymmetricCipherKeyPair keys, string signatureAlgorithm)
         {
+            return Certificate(keys, signatureAlgorithm, "CN=TGSignVerfiy test", keys, "CN=TGSignVerfiy test", DateTime.UtcNow.AddDays(30));
+        }
+
+        static X509Certificate Certificate(AsymmetricCipherKeyPair keys, string signatureAlgorithm, string subject, AsymmetricCipherKeyPair issuerKeys, string issuer, DateTime notAfter)
+        {
             var generator = new X509V3CertificateGenerator();
-            var name = new X509Name("CN=TGSignVerfiy test");
             generator.SetSerialNumber(BigInteger.ValueOf(DateTime.UtcNow.Ticks));
-            generator.SetIssuerDN(name);
-            generator.SetSubjectDN(name);
+            generator.SetIssuerDN(new X509Name(issuer));
+            generator.SetSubjectDN(new X509Name(subject));
             generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            generator.SetNotAfter(DateTime.UtcNow.AddDays(30));
+            generator.SetNotAfter(notAfter);
             generator.SetPublicKey(keys.Public);
-            return generator.Generate(new Asn1SignatureFactory(signatureAlgorithm, keys.Private, Random));
+            if (keys == issuerKeys)
+            {
+                generator.AddExtension(X509Extensions.BasicConstraints, true, new BasicConstraints(true));
+            }
+            return generator.Generate(new Asn1SignatureFactory(signatureAlgorithm, issuerKeys.Private, Random));
+        }
+
+        // a CA in the current user's trusted root store for the test's span; its certificates are trusted signers
+        static void WithTrustedRoot(Action<AsymmetricCipherKeyPair, string> test)
+        {
+            var ca = RsaKeys();
+            const string caName = "CN=TGSignVerfiy test CA";
+            var root = new X509Certificate2(Certificate(ca, "SHA256WITHRSA", caName, ca, caName, DateTime.UtcNow.AddDays(30)).GetEncoded());
+            var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(root);
+            try
+            {
+                test(ca, caName);
+            }
+            finally
+            {
+                store.Remove(root);
+                store.Close();
+            }
         }
 
         static string Sign(ISigner signer, ICipherParameters key, byte[] data)
@@ -87,10 +117,26 @@ namespace MideVan.Tests
         [Fact]
         public void P7_with_signed_attributes_checks_the_message_digest()
         {
-            var rsa = RsaKeys();
-            X509Certificate cert = Certificate(rsa, "SHA256WITHRSA");
-            Assert.Equal(0, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, OriginalB64, P7(rsa, cert, Original), null));
-            Assert.Equal(23009, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, ChangedB64, P7(rsa, cert, Original), null));
+            WithTrustedRoot((ca, caName) =>
+            {
+                var rsa = RsaKeys();
+                X509Certificate cert = Certificate(rsa, "SHA256WITHRSA", "CN=TGSignVerfiy signer", ca, caName, DateTime.UtcNow.AddDays(30));
+                Assert.Equal(0, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, OriginalB64, P7(rsa, cert, Original), null));
+                Assert.Equal(23009, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, ChangedB64, P7(rsa, cert, Original), null));
+            });
+        }
+
+        [Fact]
+        public void P7_signer_certificate_must_chain_to_a_trusted_root_and_be_valid_at_signing_time()
+        {
+            WithTrustedRoot((ca, caName) =>
+            {
+                var rsa = RsaKeys();
+                X509Certificate selfIssued = Certificate(rsa, "SHA256WITHRSA");
+                Assert.Equal(23008, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, OriginalB64, P7(rsa, selfIssued, Original), null));
+                X509Certificate expired = Certificate(rsa, "SHA256WITHRSA", "CN=TGSignVerfiy signer", ca, caName, DateTime.UtcNow.AddHours(-1));
+                Assert.Equal(23010, sdk.TG_VerifyData(null, TGSignDataVeriType.TGSVT_P7_SIGN, OriginalB64, P7(rsa, expired, Original), null));
+            });
         }
 
         [Fact]

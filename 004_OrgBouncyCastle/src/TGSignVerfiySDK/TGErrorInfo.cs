@@ -18,8 +18,6 @@ namespace TGSignVerfiySDK
         private static string errMsgHead = typeof(ErrorMsgData) + ":";
         private static string strSplit = "||";
 
-        public static ErrorMsgData LastError = TG_OK;
-
         public static string KEY_ERROR_CODE = "errorCode";
         public static string KEY_ERROR_MSG = "errorMsg";
 
@@ -61,6 +59,8 @@ namespace TGSignVerfiySDK
         }
 
         public static readonly ErrorMsgData TG_OK = new ErrorMsgData(0, "成功");
+
+        public static ErrorMsgData LastError = TG_OK;
 
         public static readonly ErrorMsgData TG_INVALID_VALUE = new ErrorMsgData(10001, "参数值无效");
         public static readonly ErrorMsgData TG_PARAM_IS_EMPTY = new ErrorMsgData(10005, "接口参数为空");

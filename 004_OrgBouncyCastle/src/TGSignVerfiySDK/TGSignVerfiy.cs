@@ -17,6 +17,10 @@ using Org.BouncyCastle.Utilities.Encoders;
 using Org.BouncyCastle.Crypto.Encodings;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Digests;
+using Org.BouncyCastle.Pkix;
+using Org.BouncyCastle.Utilities.Date;
+using System.Security.Cryptography.X509Certificates;
+using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
 
 namespace TGSignVerfiySDK
 {
@@ -201,6 +205,12 @@ namespace TGSignVerfiySDK
                         p7Inf.signAttr = signInfo.AuthenticatedAttributes.GetEncoded();
                     }
 
+                    // 签名证书须在签章时间有效，并链到受信任的根证书
+                    nRet = VerifySignCert(p7Inf.signCert, p7Inf.signTime, signData.Certificates);
+                    if (TGErrorMsg.TG_OK.errorCode != nRet)
+                    {
+                        return nRet;
+                    }
 
                     p7Inf.signValue = signInfo.EncryptedDigest.GetOctets();
                     
@@ -216,6 +226,51 @@ namespace TGSignVerfiySDK
                 nRet = TGErrorMsg.SIGN_V_DATAFORMAT_ERROR.errorCode;
             }
             return nRet;
+        }
+
+        private long VerifySignCert(X509Certificate signCert, long signTime, Asn1Set p7Certs)
+        {
+            System.DateTime signDate = 0 < signTime ? new System.DateTime(1970, 1, 1, 0, 0, 0, 0).AddSeconds(signTime) : System.DateTime.UtcNow;
+            if (!signCert.IsValid(signDate))
+            {
+                return TGErrorMsg.SIGN_V_NOTIN_CERTVALID.errorCode;
+            }
+            try
+            {
+                X509CertificateParser cp = new X509CertificateParser();
+                List<X509Certificate> certs = new List<X509Certificate>();
+                foreach (Asn1Encodable cert in p7Certs)
+                {
+                    certs.Add(cp.ReadCertificate(cert.GetEncoded()));
+                }
+
+                // 受信任的根证书：当前用户与本机的根证书存储
+                HashSet trustAnchors = new HashSet();
+                foreach (StoreLocation location in new[] { StoreLocation.CurrentUser, StoreLocation.LocalMachine })
+                {
+                    System.Security.Cryptography.X509Certificates.X509Store store = new System.Security.Cryptography.X509Certificates.X509Store(StoreName.Root, location);
+                    store.Open(OpenFlags.ReadOnly);
+                    foreach (System.Security.Cryptography.X509Certificates.X509Certificate2 root in store.Certificates)
+                    {
+                        trustAnchors.Add(new TrustAnchor(cp.ReadCertificate(root.RawData), null));
+                    }
+                    store.Close();
+                }
+
+                PkixBuilderParameters pkixParams = new PkixBuilderParameters(trustAnchors, new X509CertStoreSelector { Certificate = signCert });
+                pkixParams.AddStore(X509StoreFactory.Create("Certificate/Collection", new X509CollectionStoreParameters(certs)));
+                pkixParams.IsRevocationEnabled = false;
+                pkixParams.Date = new DateTimeObject(signDate);
+                new PkixCertPathBuilder().Build(pkixParams);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+                Console.WriteLine(ex.StackTrace);
+                return TGErrorMsg.SIGN_V_SIGNCERT_ERROR.errorCode;
+            }
+
+            return TGErrorMsg.TG_OK.errorCode;
         }
 
         private long VerifySignData(X509Certificate signCert, byte[] toSignData, byte[] signValue, string hashOid)
