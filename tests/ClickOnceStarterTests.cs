@@ -21,8 +21,12 @@ namespace MideVan.Tests
                 Assert.EndsWith(" \"%1\"", (string)command.GetValue(""));
             }
 
+            // only deployments on the hosts set in DeployHosts start
+            File.WriteAllText(Starter + ".config", File.ReadAllText(Starter + ".config").Replace("key=\"DeployHosts\" value=\"\"", "key=\"DeployHosts\" value=\"host\""));
             RunProgram.Mono(Starter, "MideVanClickOnceStarter://http//host/app.application", out output, Path.Combine(RunProgram.RepoRoot, "stubs"));
             Assert.Contains("PresentationHost.exe\n-LaunchApplication\nhttp://host/app.application\n", output);
+            RunProgram.Mono(Starter, "MideVanClickOnceStarter://http//other-host/app.application", out output, Path.Combine(RunProgram.RepoRoot, "stubs"));
+            Assert.DoesNotContain("PresentationHost.exe", output);
 
             RunProgram.Mono(Starter, "uninstall", out output);
             Assert.Null(Registry.ClassesRoot.OpenSubKey("MideVanClickOnceStarter"));

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using Microsoft.Win32;
 using System.Security.Principal;
@@ -31,9 +32,9 @@ namespace MideVan.ClickOnceStarter
                     myKey = myKey.CreateSubKey("shell");
                     myKey = myKey.CreateSubKey("open");
                     myKey = myKey.CreateSubKey("command");
-                    myKey.SetValue("", fileName + " \"%1\"");
+                    myKey.SetValue("", "\"" + fileName + "\" \"%1\"");
                     var readKey = myKey.GetValue("").ToString();
-                    if (readKey != fileName + " \"%1\"")
+                    if (readKey != "\"" + fileName + "\" \"%1\"")
                     {
                         Console.WriteLine("注册失败");
                     }
@@ -44,13 +45,21 @@ namespace MideVan.ClickOnceStarter
                 }
                 else if (para.Equals("uninstall", StringComparison.OrdinalIgnoreCase))
                 {
-                    Registry.ClassesRoot.DeleteSubKeyTree("MideVanClickOnceStarter");
+                    Registry.ClassesRoot.DeleteSubKeyTree("MideVanClickOnceStarter", false);
                 }
                 else if (para.StartsWith("MideVanClickOnceStarter", StringComparison.OrdinalIgnoreCase))
                 {
                     string str = "://";
                     string deployFile = args[0].Substring(para.IndexOf(str) + str.Length);
                     if (deployFile.StartsWith("http//", StringComparison.OrdinalIgnoreCase)|| deployFile.StartsWith("https//",StringComparison.OrdinalIgnoreCase))   deployFile = deployFile.Replace("http//", "http://").Replace("https//","https://");                 
+                    // 只启动设置DeployHosts所列主机上的部署
+                    Uri deployUri;
+                    if (!Uri.TryCreate(deployFile, UriKind.Absolute, out deployUri)
+                        || Array.IndexOf((ConfigurationManager.AppSettings["DeployHosts"] ?? "").ToLower().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), deployUri.Host) < 0)
+                    {
+                        Console.WriteLine("部署地址不受信任：" + deployFile);
+                        return;
+                    }
                     Process.Start("PresentationHost.exe", "-LaunchApplication \"" + deployFile.Replace("\"", "") + "\"");
                 }
             }
