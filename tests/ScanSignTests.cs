@@ -50,7 +50,7 @@ namespace MideVan.Tests
                     ""clientSecret"": ""client-secret-value"", ""signatureSecret"": ""signature-secret-value"" }"),
                     parameter["caShareComponentConfig"]);
 
-                string log = string.Concat(Array.ConvertAll(Directory.GetFiles(logs), File.ReadAllText));
+                string log = Log();
                 Assert.Contains("请求参数：", log);
                 Assert.Contains("合同.pdf", log);
                 Assert.DoesNotContain("secret-value", log);
@@ -61,12 +61,37 @@ namespace MideVan.Tests
             }
         }
 
+        static string Log()
+        {
+            return string.Concat(Array.ConvertAll(Directory.GetFiles(Path.Combine(Bin, "HRQZLogs")), File.ReadAllText));
+        }
+
         [Fact]
         public void Empty_request_is_reported_with_exit_code_1()
         {
-            string output;
+            string output, logs = Path.Combine(Bin, "HRQZLogs");
+            if (Directory.Exists(logs)) Directory.Delete(logs, true);
             Assert.Equal(1, RunProgram.Mono(Program, "\"\"", out output));
             Assert.Equal("签章参数信息为空", File.ReadAllText(Path.Combine(Bin, "错误信息文件.txt")));
+            Assert.DoesNotContain("启动失败", Log());
+        }
+
+        [Fact]
+        public void Without_a_registered_client_the_hand_off_reports_its_failure()
+        {
+            string output, logs = Path.Combine(Bin, "HRQZLogs");
+            if (Directory.Exists(logs)) Directory.Delete(logs, true);
+            Registry.ClassesRoot.DeleteSubKeyTree("CAShareDetectInstallTool", false);
+            string request = Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new ConfigInfo
+            {
+                Url = "http://127.0.0.1:18080/CAShare/Components",
+                FilePath = "/data/in/a.pdf",
+                SavePath = "/data/out/a-signed.pdf",
+            })));
+            RunProgram.Mono(Program, request, out output);
+            string log = Log();
+            Assert.Contains("未找到签章客户端的注册信息：CAShareDetectInstallTool", log);
+            Assert.Contains("签章启动失败", log);
         }
     }
 }

@@ -47,11 +47,11 @@ namespace IxreRen
                 System.IO.File.AppendAllText(str错误信息文件, "签章参数信息为空");
                 Program.intExitCode = 1;
                 this.Close();
+                return;
             }
 
-            // Replaces the timer created in InitializeComponent; this one is not added to
-            // components.
-            this.timer1 = new System.Windows.Forms.Timer();
+            // Replaces the timer created in InitializeComponent; both are disposed with components.
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             // 10秒后自动关闭
             this.timer1.Interval = 10000; //10*1000=10秒
             this.timer1.Tick += new EventHandler(TimerTick);

@@ -35,6 +35,9 @@ namespace IxreRen
                 if (CurrentPrincipal.IsInRole(WindowsBuiltInRole.Administrator))//判断当前是以管理员身份运行。如果不是，则以管理员身份重新启动
                 {
                     Form1 from = new Form1();
+                    // Form1 closes itself in its constructor when the request is empty
+                    if (from.IsDisposed)
+                        System.Environment.Exit(intExitCode);
                     from.ShowDialog();
                     System.Windows.Forms.Application.Exit();
                 }

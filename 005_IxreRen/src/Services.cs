@@ -22,9 +22,17 @@ namespace IxreRen
             {
                 string ProgId = "CAShareDetectInstallTool";
                 RegistryKey regKey = Registry.ClassesRoot.OpenSubKey($"{ProgId}\\shell\\open\\command", false);
+                // Without the protocol registered there is no client to launch; the WebSocket may
+                // still reach one that is already running.
+                if (regKey == null)
+                {
+                    HRLog.writeLog("未找到签章客户端的注册信息：" + ProgId);
+                    return;
+                }
                 // The command registered for the protocol, with its "%1" placeholder removed,
                 // gives the executable path.
                 string path = regKey.GetValue("").ToString().Replace("\"%1\"", "").Trim();
+                regKey.Close();
 
                 var process = new Process();
                 process.StartInfo.UseShellExecute = false;
@@ -38,7 +46,7 @@ namespace IxreRen
             }
         }
 
-        public static async Task WebSocket(string msg)
+        public static async Task WebSocket(string msg, int retry = 5)
         {
             try
             {
@@ -63,11 +71,13 @@ namespace IxreRen
             }
             catch (Exception ex)
             {
-                // On any failure the method logs, waits one second and tries again, with no limit
-                // on the number of attempts.
+                // On any failure the method logs, waits one second and tries again, up to retry more
+                // times; the last failure goes to the caller.
                 HRLog.writeLog(ex.Message);
-                Thread.Sleep(1000);
-                await WebSocket(msg);
+                if (retry <= 0)
+                    throw;
+                await Task.Delay(1000);
+                await WebSocket(msg, retry - 1);
             }
         }
     }
