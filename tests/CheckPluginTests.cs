@@ -175,7 +175,7 @@ namespace MideVan.Tests
 
             Assert.True(item.Action("检查"));
             Assert.Contains("office", item.GetTips("重装"));
-            Assert.Equal("", item.GetTips("修复"));
+            Assert.Contains("office", item.GetTips("修复"));
         }
 
         [Fact]

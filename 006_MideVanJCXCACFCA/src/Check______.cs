@@ -214,6 +214,7 @@ namespace MideVan.JCX.CA_CFCA_一汽
                 if (CheckByCLSID(strCLSID) == 检查结果.检查不通过)
                 {
                     CheckResult = "注册CryptoKit.DFMBidding.x86.dll失败！";
+                    isDown = false;
                 }
             }
             else

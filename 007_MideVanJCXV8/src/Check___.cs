@@ -149,9 +149,9 @@ namespace MideVan.JCX.签章_金格V8_一汽
 
         public override string GetTips(string command)
         {
-            // Only install and reinstall warn about office programs being force-closed; repair
-            // does not, even though it also installs.
-            if (command == "安装" || command == "重装")
+            // Install, repair and reinstall all install, so each warns that office programs are
+            // force-closed.
+            if (command == "安装" || command == "修复" || command == "重装")
             {
                 return "将自动关闭office、WPS等办公软件,请保存好文档。" + Environment.NewLine + "点击“确认”将强制关闭办公软件!";
             }
