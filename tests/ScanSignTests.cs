@@ -17,13 +17,14 @@ namespace MideVan.Tests
         static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
         static readonly string Program = Path.Combine(Bin, "IxreRen.exe");
         static readonly string Client = Path.Combine(Bin, "CAShareSignatureClient.exe");
+        static readonly string Logs = Path.Combine(Bin, "HRQZLogs");
 
         [Fact]
         public void Request_reaches_the_signing_client_and_the_log_keeps_no_secret()
         {
-            string output, received = Path.Combine(Bin, "received.txt"), logs = Path.Combine(Bin, "HRQZLogs");
+            string output, received = Path.Combine(Bin, "received.txt");
             File.Delete(received);
-            if (Directory.Exists(logs)) Directory.Delete(logs, true);
+            if (Directory.Exists(Logs)) Directory.Delete(Logs, true);
             RunProgram.Mono(Client, "install", out output);
             try
             {
@@ -63,14 +64,14 @@ namespace MideVan.Tests
 
         static string Log()
         {
-            return string.Concat(Array.ConvertAll(Directory.GetFiles(Path.Combine(Bin, "HRQZLogs")), File.ReadAllText));
+            return string.Concat(Array.ConvertAll(Directory.GetFiles(Logs), File.ReadAllText));
         }
 
         [Fact]
         public void Empty_request_is_reported_with_exit_code_1()
         {
-            string output, logs = Path.Combine(Bin, "HRQZLogs");
-            if (Directory.Exists(logs)) Directory.Delete(logs, true);
+            string output;
+            if (Directory.Exists(Logs)) Directory.Delete(Logs, true);
             Assert.Equal(1, RunProgram.Mono(Program, "\"\"", out output));
             Assert.Equal("签章参数信息为空", File.ReadAllText(Path.Combine(Bin, "错误信息文件.txt")));
             Assert.DoesNotContain("启动失败", Log());
@@ -79,8 +80,8 @@ namespace MideVan.Tests
         [Fact]
         public void Without_a_registered_client_the_hand_off_reports_its_failure()
         {
-            string output, logs = Path.Combine(Bin, "HRQZLogs");
-            if (Directory.Exists(logs)) Directory.Delete(logs, true);
+            string output;
+            if (Directory.Exists(Logs)) Directory.Delete(Logs, true);
             Registry.ClassesRoot.DeleteSubKeyTree("CAShareDetectInstallTool", false);
             string request = Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new ConfigInfo
             {
