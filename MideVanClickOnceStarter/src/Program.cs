@@ -49,8 +49,8 @@ namespace MideVan.ClickOnceStarter
                 }
                 else if (para.StartsWith("MideVanClickOnceStarter", StringComparison.OrdinalIgnoreCase))
                 {
-                    string str = "://";
-                    string deployFile = args[0].Substring(para.IndexOf(str) + str.Length);
+                    string separator = "://";
+                    string deployFile = args[0].Substring(para.IndexOf(separator) + separator.Length);
                     if (deployFile.StartsWith("http//", StringComparison.OrdinalIgnoreCase)|| deployFile.StartsWith("https//",StringComparison.OrdinalIgnoreCase))   deployFile = deployFile.Replace("http//", "http://").Replace("https//","https://");                 
                     // 只启动设置DeployHosts所列主机上的部署
                     Uri deployUri;
