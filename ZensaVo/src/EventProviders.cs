@@ -21,13 +21,13 @@ namespace ZensaVo
     }
 
     // Function forwards the event to delegates.
-    public void AS_PenOperation(int value1, int value2, int value3)
+    public void AS_PenOperation(int opType, int xpos, int ypos)
     {
       // With no delegate attached, a notification is ignored rather than raising an error back
       // into the COM caller.
       if (m_AS_PenOperationDelegate != null)
       {
-        m_AS_PenOperationDelegate(value1, value2, value3);
+        m_AS_PenOperationDelegate(opType, xpos, ypos);
       }
     }
   }
@@ -56,7 +56,7 @@ namespace ZensaVo
       // to match the interface the sink implements, or the component will not call the sink.
       m_ConnectionPointContainer.FindConnectionPoint(
         ref tmpIID, out tmpConnectionPoint);
-      m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+      m_ConnectionPoint = tmpConnectionPoint;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -187,11 +187,11 @@ namespace ZensaVo
     }
 
     // Function forwards the event to delegates.
-    public void PenOperation(int value1, int value2, int value3)
+    public void PenOperation(int opType, int xpos, int ypos)
     {
       if (m_PenOperationDelegate != null)
       {
-        m_PenOperationDelegate(value1, value2, value3);
+        m_PenOperationDelegate(opType, xpos, ypos);
       }
     }
   }
@@ -215,7 +215,7 @@ namespace ZensaVo
 
       m_ConnectionPointContainer.FindConnectionPoint(
         ref tmpIID, out tmpConnectionPoint);
-      m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+      m_ConnectionPoint = tmpConnectionPoint;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -324,11 +324,11 @@ namespace ZensaVo
     }
 
     // Function forwards the event to delegates.
-    public void PenOperation(int value1, int value2, int value3)
+    public void PenOperation(int opType, int xpos, int ypos)
     {
       if (m_PenOperationDelegate != null)
       {
-        m_PenOperationDelegate(value1, value2, value3);
+        m_PenOperationDelegate(opType, xpos, ypos);
       }
     }
   }
@@ -352,7 +352,7 @@ namespace ZensaVo
 
       m_ConnectionPointContainer.FindConnectionPoint(
         ref tmpIID, out tmpConnectionPoint);
-      m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+      m_ConnectionPoint = tmpConnectionPoint;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
