@@ -22,29 +22,29 @@ namespace NorvaRix
 		/// With no handler set the call returns silently, so the component's event fires without
 		/// error.
 		/// </summary>
-		public void PdfSignedEvent(int a)
+		public void PdfSignedEvent(int signResult)
 		{
 			if (m_PdfSignedEventDelegate != null)
 			{
-				m_PdfSignedEventDelegate(a);
+				m_PdfSignedEventDelegate(signResult);
 				return;
 			}
 		}
 
-		public void PdfRemovedEvent(int a)
+		public void PdfRemovedEvent(int removeResult)
 		{
 			if (m_PdfRemovedEventDelegate != null)
 			{
-				m_PdfRemovedEventDelegate(a);
+				m_PdfRemovedEventDelegate(removeResult);
 				return;
 			}
 		}
 
-		public void PdfVerifyEvent(int a)
+		public void PdfVerifyEvent(int verifyResult)
 		{
 			if (m_PdfVerifyEventDelegate != null)
 			{
-				m_PdfVerifyEventDelegate(a);
+				m_PdfVerifyEventDelegate(verifyResult);
 				return;
 			}
 		}

@@ -46,11 +46,11 @@ namespace NorvaRix
 					Init();
 				}
 				_DBJCAPdfSealEvents_SinkHelper newSink = new _DBJCAPdfSealEvents_SinkHelper();
-				int num = 0;
+				int cookie = 0;
 				// Advise runs before the handler is stored; if it throws, nothing is added to the
 				// list.
-				m_ConnectionPoint.Advise(newSink, out num);
-				newSink.m_dwCookie = num;
+				m_ConnectionPoint.Advise(newSink, out cookie);
+				newSink.m_dwCookie = cookie;
 				newSink.m_PdfSignedEventDelegate = value;
 				m_aEventSinkHelpers.Add(newSink);
 			}
@@ -67,25 +67,25 @@ namespace NorvaRix
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					// The count is taken before removal, so num greater than one means other sinks
+					// The count is taken before removal, so a count greater than one means other sinks
 					// remain after this one.
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_DBJCAPdfSealEvents_SinkHelper sinkHelper = (_DBJCAPdfSealEvents_SinkHelper)m_aEventSinkHelpers[num2];
+							_DBJCAPdfSealEvents_SinkHelper sinkHelper = (_DBJCAPdfSealEvents_SinkHelper)m_aEventSinkHelpers[index];
 							// Only the first sink whose delegate equals the value is disconnected;
 							// adding the same handler twice needs two removes.
 							if (sinkHelper.m_PdfSignedEventDelegate != null && sinkHelper.m_PdfSignedEventDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// When this was the last sink of any event type, the connection
 								// point is released and both fields cleared so the next add calls
 								// Init again.
-								if (num > 1)
+								if (count > 1)
 								{
 									break;
 								}
@@ -95,9 +95,9 @@ namespace NorvaRix
 								break;
 							}
 							// Removing a handler that was never added leaves everything unchanged.
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -117,9 +117,9 @@ namespace NorvaRix
 					Init();
 				}
 				_DBJCAPdfSealEvents_SinkHelper newSink = new _DBJCAPdfSealEvents_SinkHelper();
-				int num = 0;
-				m_ConnectionPoint.Advise(newSink, out num);
-				newSink.m_dwCookie = num;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(newSink, out cookie);
+				newSink.m_dwCookie = cookie;
 				newSink.m_PdfRemovedEventDelegate = value;
 				m_aEventSinkHelpers.Add(newSink);
 			}
@@ -136,18 +136,18 @@ namespace NorvaRix
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_DBJCAPdfSealEvents_SinkHelper sinkHelper = (_DBJCAPdfSealEvents_SinkHelper)m_aEventSinkHelpers[num2];
+							_DBJCAPdfSealEvents_SinkHelper sinkHelper = (_DBJCAPdfSealEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_PdfRemovedEventDelegate != null && sinkHelper.m_PdfRemovedEventDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num > 1)
+								if (count > 1)
 								{
 									break;
 								}
@@ -156,9 +156,9 @@ namespace NorvaRix
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -178,9 +178,9 @@ namespace NorvaRix
 					Init();
 				}
 				_DBJCAPdfSealEvents_SinkHelper newSink = new _DBJCAPdfSealEvents_SinkHelper();
-				int num = 0;
-				m_ConnectionPoint.Advise(newSink, out num);
-				newSink.m_dwCookie = num;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(newSink, out cookie);
+				newSink.m_dwCookie = cookie;
 				newSink.m_PdfVerifyEventDelegate = value;
 				m_aEventSinkHelpers.Add(newSink);
 			}
@@ -197,18 +197,18 @@ namespace NorvaRix
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_DBJCAPdfSealEvents_SinkHelper sinkHelper = (_DBJCAPdfSealEvents_SinkHelper)m_aEventSinkHelpers[num2];
+							_DBJCAPdfSealEvents_SinkHelper sinkHelper = (_DBJCAPdfSealEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_PdfVerifyEventDelegate != null && sinkHelper.m_PdfVerifyEventDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num > 1)
+								if (count > 1)
 								{
 									break;
 								}
@@ -217,9 +217,9 @@ namespace NorvaRix
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
