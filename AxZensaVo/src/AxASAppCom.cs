@@ -1169,4 +1169,65 @@ namespace AxZensaVo
 			 if (AS_PenOperation != null) AS_PenOperation(sender, e);
 		}
 	}
+
+	/// <summary>
+	///This class contains the incoming event args used for  delegate declaration.
+	///</summary>
+	public class _DASAppComEvents_AS_PenOperationEvent
+	{
+		/// <summary>
+		/// The fields are public and writable, so a handler may change them. Any later handler for
+		/// the same event sees the changed values, because one instance is shared by all handlers.
+		/// </summary>
+		public int opType;
+		
+		public int xpos;
+		
+		public int ypos;
+		
+		/// <summary>
+		/// One instance is created for each pen callback, so handlers can keep a reference to it
+		/// without it being reused.
+		/// </summary>
+		public _DASAppComEvents_AS_PenOperationEvent(int opType, int xpos, int ypos)
+		{
+			this.opType = opType;
+			this.xpos = xpos;
+			this.ypos = ypos;
+		}
+	}
+	
+	/// <summary>
+	///This class implements the Event interface for the control.
+	///</summary>
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+	public class AxASAppComEventMulticaster : ZensaVo._DASAppComEvents
+	{
+		
+		/// <summary>
+		/// The parent is fixed at construction. Every pen callback is forwarded to that control,
+		/// which raises the event for its handlers.
+		/// </summary>
+		private AxASAppCom parent;
+		
+		public AxASAppComEventMulticaster(AxASAppCom parent)
+		{
+			this.parent = parent;
+		}
+		
+		public virtual void AS_PenOperation(int opType, int xpos, int ypos)
+		{
+			_DASAppComEvents_AS_PenOperationEvent e = new _DASAppComEvents_AS_PenOperationEvent(opType, xpos, ypos);
+			// The parent is passed both as sender and as target, so handlers receive the wrapper
+			// control as sender.
+			parent.RaiseOnAS_PenOperation(parent, e);
+		}
+
+		/// <summary>
+		/// Called with an event object already built. It forwards straight to the parent,
+		/// which raises AS_PenOperation only when there are handlers.
+		/// </summary>
+		public virtual void AS_PenOperation(object sender, _DASAppComEvents_AS_PenOperationEvent e)
+		{ this.parent.RaiseOnAS_PenOperation(sender, e); }
+	}
 }
