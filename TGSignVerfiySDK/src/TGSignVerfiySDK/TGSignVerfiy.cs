@@ -90,10 +90,10 @@ namespace TGSignVerfiySDK
             try
             {
                 byte[] certBytes = Convert.FromBase64String(certB64);
-                System.Security.Cryptography.X509Certificates.X509Certificate2 cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(certBytes);
+                X509Certificate2 cert = new X509Certificate2(certBytes);
                 if (cert != null)
                 {
-                    Org.BouncyCastle.X509.X509CertificateParser cp = new Org.BouncyCastle.X509.X509CertificateParser();
+                    X509CertificateParser cp = new X509CertificateParser();
                     x509Cert = cp.ReadCertificate(cert.RawData);
                 }
             }
@@ -164,10 +164,10 @@ namespace TGSignVerfiySDK
                     BigInteger SerialNumber = signInfo.IssuerAndSerialNumber.CertificateSerialNumber.Value;
 
 
-                    foreach (DerSequence bytes in signData.Certificates)
+                    foreach (DerSequence certSequence in signData.Certificates)
                     {
                         X509CertificateParser cp = new X509CertificateParser();
-                        X509Certificate cert = cp.ReadCertificate(((DerSequence)bytes).GetEncoded());
+                        X509Certificate cert = cp.ReadCertificate(certSequence.GetEncoded());
                         if (IssuerName.Equivalent(cert.IssuerDN) && SerialNumber.Equals(cert.SerialNumber))
                         {
                             p7Inf.signCert = cert;
@@ -195,8 +195,8 @@ namespace TGSignVerfiySDK
                             }
                             else if (attr.Oid.CompareTo(szOID_RSA_signingTime) == 0)
                             {
-                                DerUtcTime timeStr = (DerUtcTime)attr.GetValues()[0];
-                                System.DateTime dt = timeStr.ToDateTime();
+                                DerUtcTime utcTime = (DerUtcTime)attr.GetValues()[0];
+                                System.DateTime dt = utcTime.ToDateTime();
                                 TimeSpan ts = dt - new System.DateTime(1970, 1, 1, 0, 0, 0, 0);
                                 p7Inf.signTime = Convert.ToInt64(ts.TotalSeconds);
                             }
@@ -248,9 +248,9 @@ namespace TGSignVerfiySDK
                 HashSet trustAnchors = new HashSet();
                 foreach (StoreLocation location in new[] { StoreLocation.CurrentUser, StoreLocation.LocalMachine })
                 {
-                    System.Security.Cryptography.X509Certificates.X509Store store = new System.Security.Cryptography.X509Certificates.X509Store(StoreName.Root, location);
+                    X509Store store = new X509Store(StoreName.Root, location);
                     store.Open(OpenFlags.ReadOnly);
-                    foreach (System.Security.Cryptography.X509Certificates.X509Certificate2 root in store.Certificates)
+                    foreach (X509Certificate2 root in store.Certificates)
                     {
                         trustAnchors.Add(new TrustAnchor(cp.ReadCertificate(root.RawData), null));
                     }
@@ -354,8 +354,7 @@ namespace TGSignVerfiySDK
                                 break;
                             }
 
-                            X509Certificate signCert = null;
-                            signCert = GetX509Cert(signCertB64);
+                            X509Certificate signCert = GetX509Cert(signCertB64);
                             if (signCert == null)
                             {
                                 nRet = TGErrorMsg.TG_INVALID_VALUE.errorCode;
@@ -417,7 +416,7 @@ namespace TGSignVerfiySDK
                                     int digestSizeTmp = digestTmp.GetDigestSize();
                                     var sigV = new byte[digestSizeTmp];
                                     digestTmp.BlockUpdate(toSign, 0, toSign.Length);
-                                    digestSizeTmp = digestTmp.DoFinal(sigV, 0);
+                                    digestTmp.DoFinal(sigV, 0);
                                     nRet = VerifySignData(signInfo.signCert, sigV, signInfo.signValue, signInfo.digestOid);
                                 }
                             }

@@ -23,8 +23,6 @@ namespace TGSignVerfiySDK
 
         public static void ThrowErrMsg(ErrorMsgData errMsg)
         {
-            errMsg.ToString();
-
             string strErr = errMsgHead + strSplit + errMsg.errorCode + strSplit + errMsg.errorMsg;
             LastError = errMsg;
             throw new Exception(strErr);
