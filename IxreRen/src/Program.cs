@@ -28,17 +28,17 @@ namespace IxreRen
                 sparam = args[0];
 
                 #region 以管理员身份运行签章窗体
-                var CurrentIdentity = WindowsIdentity.GetCurrent();//获取当前Windows用户
-                var CurrentPrincipal = new WindowsPrincipal(CurrentIdentity);//创建Windows主体 
+                var currentIdentity = WindowsIdentity.GetCurrent();//获取当前Windows用户
+                var currentPrincipal = new WindowsPrincipal(currentIdentity);//创建Windows主体 
                 // Only an elevated process shows the form. Otherwise the process relaunches itself
                 // with "runas" and exits, which makes Windows show an elevation prompt.
-                if (CurrentPrincipal.IsInRole(WindowsBuiltInRole.Administrator))//判断当前是以管理员身份运行。如果不是，则以管理员身份重新启动
+                if (currentPrincipal.IsInRole(WindowsBuiltInRole.Administrator))//判断当前是以管理员身份运行。如果不是，则以管理员身份重新启动
                 {
-                    Form1 from = new Form1();
+                    Form1 form = new Form1();
                     // Form1 closes itself in its constructor when the request is empty
-                    if (from.IsDisposed)
+                    if (form.IsDisposed)
                         System.Environment.Exit(intExitCode);
-                    from.ShowDialog();
+                    form.ShowDialog();
                     System.Windows.Forms.Application.Exit();
                 }
                 else
@@ -59,9 +59,9 @@ namespace IxreRen
                 }
                 #endregion
             }
-            catch (Exception E)
+            catch (Exception ex)
             {
-                HRLog.writeLog("启动失败，" + E.Message);
+                HRLog.writeLog("启动失败，" + ex.Message);
                 System.Environment.Exit(intExitCode);
             }
         }

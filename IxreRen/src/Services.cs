@@ -51,22 +51,22 @@ namespace IxreRen
             try
             {
 
-                ClientWebSocket _webSocket = new ClientWebSocket();
-                CancellationToken _cancellation = new CancellationToken();
+                ClientWebSocket webSocket = new ClientWebSocket();
+                CancellationToken cancellation = new CancellationToken();
                 string url = "ws://127.0.0.1:12345";
-                HRLog.writeLog("当前WebSocket状态：" + _webSocket.State.ToString());
+                HRLog.writeLog("当前WebSocket状态：" + webSocket.State.ToString());
                 HRLog.writeLog("开始连接 web");
-                await _webSocket.ConnectAsync(new Uri(url), _cancellation);//连接指定URL
-                HRLog.writeLog("连接后的WebSocket状态：" + _webSocket.State.ToString());
+                await webSocket.ConnectAsync(new Uri(url), cancellation);//连接指定URL
+                HRLog.writeLog("连接后的WebSocket状态：" + webSocket.State.ToString());
                 
                 
                 var bsend = Encoding.UTF8.GetBytes(msg);  //发送内容
-                await _webSocket.SendAsync(new ArraySegment<byte>(bsend), WebSocketMessageType.Text, true, _cancellation);//发送bsend字节数组
+                await webSocket.SendAsync(new ArraySegment<byte>(bsend), WebSocketMessageType.Text, true, cancellation);//发送bsend字节数组
                 
               
                 
-                HRLog.writeLog("发送数据后的WebSocket状态：" + _webSocket.State.ToString());
-                HRLog.writeLog("再次打印WebSocket状态：" + _webSocket.State.ToString());
+                HRLog.writeLog("发送数据后的WebSocket状态：" + webSocket.State.ToString());
+                HRLog.writeLog("再次打印WebSocket状态：" + webSocket.State.ToString());
                 
             }
             catch (Exception ex)

@@ -5,20 +5,18 @@ namespace IxreRen
 {
     public static class ClientParameterGeneration
     {
-        public static string mockCAShareSignatureClientParameter(ConfigInfo config)
+        public static string CreateCAShareSignatureClientParameter(ConfigInfo config)
         {
             //文件信息
             //签章文件信息
-            string _filePath = config.FilePath;
             // For SavePath "D:\out\a.pdf", the save folder becomes "D:\out" and the file name "a";
             // the client adds the extension itself.
-            string _SavePath = config.SavePath;
             Document awaitingSignatureFile = new Document()
             {
-                awaitingSignatureFilePath = _filePath,
-                awaitingSignatureFileName = System.IO.Path.GetFileName(_filePath),
-                signatureFileSavePath = System.IO.Path.GetDirectoryName(_SavePath),
-                signatureFileName = System.IO.Path.GetFileNameWithoutExtension(_SavePath),
+                awaitingSignatureFilePath = config.FilePath,
+                awaitingSignatureFileName = System.IO.Path.GetFileName(config.FilePath),
+                signatureFileSavePath = System.IO.Path.GetDirectoryName(config.SavePath),
+                signatureFileName = System.IO.Path.GetFileNameWithoutExtension(config.SavePath),
                 awaitingSignatureFileType = "pdf"
             };
 
@@ -46,17 +44,17 @@ namespace IxreRen
             };
 
             //打包全部完成
-            var theFinallySendParam = new MessageModel
+            var message = new MessageModel
             {
                 CAShareUseScene =  "00",
                 keyParameter = keyParameter
             };
-            string theFinallyJson = JsonConvert.SerializeObject(theFinallySendParam);
+            string messageJson = JsonConvert.SerializeObject(message);
             // The logged copy leaves out caShareComponentConfig, so the client id and secrets
             // never reach the log file.
-            string theLogJson = JsonConvert.SerializeObject(new { theFinallySendParam.CAShareUseScene, keyParameter.document, keyParameter.tradingSystemConfig });
-            HRLog.writeLog("请求参数：" + theLogJson);
-            return theFinallyJson;
+            string logJson = JsonConvert.SerializeObject(new { message.CAShareUseScene, keyParameter.document, keyParameter.tradingSystemConfig });
+            HRLog.writeLog("请求参数：" + logJson);
+            return messageJson;
         }
     }
 }

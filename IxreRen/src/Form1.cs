@@ -76,7 +76,7 @@ namespace IxreRen
             try
             {
                 ConfigInfo config = JsonConvert.DeserializeObject<ConfigInfo>(Base64Decode(str签章参数信息));
-                string msg = ClientParameterGeneration.mockCAShareSignatureClientParameter(config);
+                string msg = ClientParameterGeneration.CreateCAShareSignatureClientParameter(config);
                 await CAShareDetectInstallTool.Start(msg);
             }
             catch (Exception ex)
@@ -129,8 +129,7 @@ namespace IxreRen
             }
             if (!Directory.Exists(path))
                 Directory.CreateDirectory(path);
-            var outputFile = guid;
-            string fileOutput = Path.Combine(path, outputFile + ".pdf");
+            string fileOutput = Path.Combine(path, guid + ".pdf");
             if (isDelete)
             {
                 if (File.Exists(fileOutput))
