@@ -153,8 +153,8 @@ namespace MideVan.JCX.CA_CFCA_一汽
         {
             // Conflicting drivers are listed in one string separated by '#'; adding a name means
             // appending "#" plus that name.
-            string strConfigIgnoreUninstall = "npCryptoKit.SCBidding.x86#CryptoKit.CertEnrollment.Pro.x8603020209";
-            return strConfigIgnoreUninstall.Split('#');
+            string str冲突驱动 = "npCryptoKit.SCBidding.x86#CryptoKit.CertEnrollment.Pro.x8603020209";
+            return str冲突驱动.Split('#');
         }
 
         /// <summary>
