@@ -45,7 +45,7 @@ namespace MideVan.JCX.签章_金格V8_一汽
 
 
             //是否有未注册的dll 
-            string[] reg1 = new string[]{@"{0A3C50AE-298F-4E9E-A8D4-61424908CCD4}",
+            string[] clsids = new string[]{@"{0A3C50AE-298F-4E9E-A8D4-61424908CCD4}",
 @"{17C99564-9A70-4DEA-8D68-9D2D8217A0FD}",
 @"{39E08D82-C8AC-4934-BE07-F6E816FD47A1}",
 @"{3D27A653-AADF-47CE-9FD2-5FAD0B1783F3}",
@@ -68,7 +68,7 @@ namespace MideVan.JCX.签章_金格V8_一汽
 @"{F8378E30-1CC1-4FA0-A206-AA279149B95E}", };
 
             // Every listed CLSID must be registered; a single missing one means reinstalling.
-            if (CheckByCLSID(reg1) == 检查结果.检查不通过)
+            if (CheckByCLSID(clsids) == 检查结果.检查不通过)
             {
                 Command = "安装";
                 CheckResult = "检测到金格签章存在未注册的dll或ocx文件，需要重装";
@@ -76,10 +76,10 @@ namespace MideVan.JCX.签章_金格V8_一汽
             }
 
             //是否有旧版本的金格签章
-            List<string> vList = Common.ExistElseVersion(programe);
+            List<string> otherVersions = Common.ExistElseVersion(programe);
             // Any version other than the configured one fails the check, and the offered command
             // becomes repair so that it is removed before reinstalling.
-            if (vList.Count > 0)
+            if (otherVersions.Count > 0)
             {
                 Command = "修复";
                 CheckResult = "检测到有其他版本的金格签章驱动，为防止冲突需要卸载！";
@@ -117,11 +117,11 @@ namespace MideVan.JCX.签章_金格V8_一汽
 
         bool Action_安装()
         {
-            string fullPathExport; string pathExport;
-            bool result = Action_下载(out fullPathExport, out pathExport);
+            string path; string downFile;
+            bool result = Action_下载(out path, out downFile);
             if(result)
             {
-                 result = Common.RunExe(Path.Combine(fullPathExport, "Installer.exe"), string.Empty, true,false);
+                 result = Common.RunExe(Path.Combine(path, "Installer.exe"), string.Empty, true,false);
                 if(!result)
                 {
                     CheckResult = "安装金格签章工具出错！";
