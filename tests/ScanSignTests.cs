@@ -10,7 +10,7 @@ using Xunit;
 namespace MideVan.Tests
 {
     /// <summary>
-    /// 005 扫码签章, run as its users start it, with the signing-client stand-in registered.
+    /// 扫码签章 (IxreRen), run as its users start it, with the signing-client stand-in registered.
     /// </summary>
     public class ScanSignTests
     {

@@ -1,6 +1,6 @@
-// Stand-in for the CA signing client (CAShareSignatureClient) that 005 扫码签章 launches through the
-// CAShareDetectInstallTool URL protocol. It does no signing: it receives the request over the
-// WebSocket and writes it down.
+// Stand-in for the CA signing client (CAShareSignatureClient) that 扫码签章 (IxreRen) launches
+// through the CAShareDetectInstallTool URL protocol. It does no signing: it receives the request
+// over the WebSocket and writes it down.
 using System;
 using System.IO;
 using System.Reflection;
