@@ -41,8 +41,7 @@ namespace AxNorvaRix
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_SubmitServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged. This wrapper does not interpret or check it.
-            int retVal = this.ocx.Pdf_SubmitServer(url);
-            return retVal;
+            return this.ocx.Pdf_SubmitServer(url);
         }
 
         public virtual string Pdf_GetUserCert()
@@ -51,8 +50,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_GetUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_GetUserCert();
-            return retVal;
+            return this.ocx.Pdf_GetUserCert();
         }
 
         /// <summary>
@@ -65,8 +63,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_GetEncPdfData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_GetEncPdfData(symmetricKey, certID, docID);
-            return retVal;
+            return this.ocx.Pdf_GetEncPdfData(symmetricKey, certID, docID);
         }
 
         public virtual string Pdf_SetEncPdfData(string encPdfData)
@@ -75,8 +72,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_SetEncPdfData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_SetEncPdfData(encPdfData);
-            return retVal;
+            return this.ocx.Pdf_SetEncPdfData(encPdfData);
         }
 
         public virtual int Pdf_SetThresholdKey(string jsonThresholdKey)
@@ -85,8 +81,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_SetThresholdKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_SetThresholdKey(jsonThresholdKey);
-            return retVal;
+            return this.ocx.Pdf_SetThresholdKey(jsonThresholdKey);
         }
 
         public virtual string Pdf_HashData(int hashAlg, string sInData)
@@ -95,8 +90,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_HashData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_HashData(hashAlg, sInData);
-            return retVal;
+            return this.ocx.Pdf_HashData(hashAlg, sInData);
         }
 
         /// <summary>
@@ -109,8 +103,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FileGetSealCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FileGetSealCount(inputFileNameBase64);
-            return retVal;
+            return this.ocx.FileGetSealCount(inputFileNameBase64);
         }
 
         public virtual int FileCheckEnc(string inputFileNameBase64)
@@ -119,8 +112,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FileCheckEnc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FileCheckEnc(inputFileNameBase64);
-            return retVal;
+            return this.ocx.FileCheckEnc(inputFileNameBase64);
         }
 
         /// <summary>
@@ -133,8 +125,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FileBatchSealByCoordinate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FileBatchSealByCoordinate(inputFileNameBase64, outputFileNameBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
-            return retVal;
+            return this.ocx.FileBatchSealByCoordinate(inputFileNameBase64, outputFileNameBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
         }
 
         public virtual int Pdf_ShowByLevel(string setJsonData)
@@ -143,8 +134,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_ShowByLevel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_ShowByLevel(setJsonData);
-            return retVal;
+            return this.ocx.Pdf_ShowByLevel(setJsonData);
         }
 
         public virtual string FileGetEncPdfData(string inputFileNameBase64, string symmetricKey, string certID, string docID)
@@ -153,8 +143,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FileGetEncPdfData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.FileGetEncPdfData(inputFileNameBase64, symmetricKey, certID, docID);
-            return retVal;
+            return this.ocx.FileGetEncPdfData(inputFileNameBase64, symmetricKey, certID, docID);
         }
 
         /// <summary>
@@ -167,8 +156,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastOperationtInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetLastOperationtInfo();
-            return retVal;
+            return this.ocx.GetLastOperationtInfo();
         }
 
         public virtual string Pdf_SetEncPdfPath(string encPdfPath)
@@ -177,8 +165,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_SetEncPdfPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_SetEncPdfPath(encPdfPath);
-            return retVal;
+            return this.ocx.Pdf_SetEncPdfPath(encPdfPath);
         }
 
         public virtual int Pdf_PagingSign()
@@ -187,8 +174,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_PagingSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_PagingSign();
-            return retVal;
+            return this.ocx.Pdf_PagingSign();
         }
 
         public virtual string MINETIA_PDF_GetVersion()
@@ -197,8 +183,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MINETIA_PDF_GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.MINETIA_PDF_GetVersion();
-            return retVal;
+            return this.ocx.MINETIA_PDF_GetVersion();
         }
 
         public virtual string MINETIA_PDF_GetLog(int showSaveDialog, string outZipName)
@@ -207,8 +192,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MINETIA_PDF_GetLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.MINETIA_PDF_GetLog(showSaveDialog, outZipName);
-            return retVal;
+            return this.ocx.MINETIA_PDF_GetLog(showSaveDialog, outZipName);
         }
 
         /// <summary>
@@ -221,8 +205,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Sign_Api", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Sign_Api(inputFileName, outputFileName, useConf, lPageNo, fPdfXPos, fPdfYPos, sigWidth, sigHeight, certID, lCoordinateType);
-            return retVal;
+            return this.ocx.Pdf_Sign_Api(inputFileName, outputFileName, useConf, lPageNo, fPdfXPos, fPdfYPos, sigWidth, sigHeight, certID, lCoordinateType);
         }
 
         /// <summary>
@@ -234,8 +217,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MINETIA_PDF_GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MINETIA_PDF_GetLastError();
-            return retVal;
+            return this.ocx.MINETIA_PDF_GetLastError();
         }
 
         /// <summary>
@@ -248,8 +230,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FilePrintPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FilePrintPDF(inputFileNameBase64, printDeviceNameBase64, startPage, endPage, printDirection, printMode);
-            return retVal;
+            return this.ocx.FilePrintPDF(inputFileNameBase64, printDeviceNameBase64, startPage, endPage, printDirection, printMode);
         }
 
         public virtual int OnLoadPdfPath(string pdfpath)
@@ -258,8 +239,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnLoadPdfPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.OnLoadPdfPath(pdfpath);
-            return retVal;
+            return this.ocx.OnLoadPdfPath(pdfpath);
         }
 
         public virtual string GetHandWrittenInfo()
@@ -268,8 +248,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHandWrittenInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetHandWrittenInfo();
-            return retVal;
+            return this.ocx.GetHandWrittenInfo();
         }
 
         public virtual int SetPenAttributes(int color, int width, int type)
@@ -278,8 +257,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPenAttributes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SetPenAttributes(color, width, type);
-            return retVal;
+            return this.ocx.SetPenAttributes(color, width, type);
         }
 
         public virtual int SetShowSkin(int skin, string json)
@@ -288,8 +266,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowSkin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SetShowSkin(skin, json);
-            return retVal;
+            return this.ocx.SetShowSkin(skin, json);
         }
 
         public virtual int Hide_ToolBar()
@@ -298,8 +275,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Hide_ToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Hide_ToolBar();
-            return retVal;
+            return this.ocx.Hide_ToolBar();
         }
 
         public virtual int Show_ToolBar()
@@ -308,8 +284,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Show_ToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Show_ToolBar();
-            return retVal;
+            return this.ocx.Show_ToolBar();
         }
 
         public virtual int Pdf_Open()
@@ -318,8 +293,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Open", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Open();
-            return retVal;
+            return this.ocx.Pdf_Open();
         }
 
         public virtual int Pdf_Save()
@@ -328,8 +302,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Save", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Save();
-            return retVal;
+            return this.ocx.Pdf_Save();
         }
 
         public virtual int Pdf_ZoomIn()
@@ -338,8 +311,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_ZoomIn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_ZoomIn();
-            return retVal;
+            return this.ocx.Pdf_ZoomIn();
         }
 
         public virtual int Pdf_ZoomOut()
@@ -348,8 +320,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_ZoomOut", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_ZoomOut();
-            return retVal;
+            return this.ocx.Pdf_ZoomOut();
         }
 
         public virtual int Pdf_PageUp()
@@ -358,8 +329,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_PageUp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_PageUp();
-            return retVal;
+            return this.ocx.Pdf_PageUp();
         }
 
         public virtual int Pdf_PageDown()
@@ -368,8 +338,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_PageDown", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_PageDown();
-            return retVal;
+            return this.ocx.Pdf_PageDown();
         }
 
         public virtual int Pdf_PageOn(int pagenum)
@@ -378,8 +347,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_PageOn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_PageOn(pagenum);
-            return retVal;
+            return this.ocx.Pdf_PageOn(pagenum);
         }
 
         public virtual int Pdf_OnSize()
@@ -388,8 +356,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_OnSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_OnSize();
-            return retVal;
+            return this.ocx.Pdf_OnSize();
         }
 
         public virtual int Pdf_Sign()
@@ -398,8 +365,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Sign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Sign();
-            return retVal;
+            return this.ocx.Pdf_Sign();
         }
 
         public virtual int Pdf_Verify()
@@ -408,8 +374,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Verify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Verify();
-            return retVal;
+            return this.ocx.Pdf_Verify();
         }
 
         public virtual int Pdf_Open_path(string pdfpath)
@@ -418,8 +383,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Open_path", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Open_path(pdfpath);
-            return retVal;
+            return this.ocx.Pdf_Open_path(pdfpath);
         }
 
         public virtual int Pdf_Reload_page(int winW, int winH)
@@ -428,8 +392,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Reload_page", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Reload_page(winW, winH);
-            return retVal;
+            return this.ocx.Pdf_Reload_page(winW, winH);
         }
 
         public virtual int Pdf_GetPageCount()
@@ -438,8 +401,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_GetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_GetPageCount();
-            return retVal;
+            return this.ocx.Pdf_GetPageCount();
         }
 
         public virtual int Pdf_GetPageNum()
@@ -448,8 +410,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_GetPageNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_GetPageNum();
-            return retVal;
+            return this.ocx.Pdf_GetPageNum();
         }
 
         public virtual string Pdf_GetFileName()
@@ -458,8 +419,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_GetFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_GetFileName();
-            return retVal;
+            return this.ocx.Pdf_GetFileName();
         }
 
         public virtual string Pdf_GetFilePath()
@@ -468,8 +428,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_GetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_GetFilePath();
-            return retVal;
+            return this.ocx.Pdf_GetFilePath();
         }
 
         public virtual int GetFileChange()
@@ -478,8 +437,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileChange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetFileChange();
-            return retVal;
+            return this.ocx.GetFileChange();
         }
 
         public virtual int Pdf_Save_Path(string savePath)
@@ -488,8 +446,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Save_Path", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Save_Path(savePath);
-            return retVal;
+            return this.ocx.Pdf_Save_Path(savePath);
         }
 
         public virtual int Pdf_BatchSign()
@@ -498,8 +455,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_BatchSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_BatchSign();
-            return retVal;
+            return this.ocx.Pdf_BatchSign();
         }
 
         public virtual int Pdf_Go_SignPos()
@@ -508,8 +464,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Go_SignPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Go_SignPos();
-            return retVal;
+            return this.ocx.Pdf_Go_SignPos();
         }
 
         /// <summary>
@@ -530,8 +485,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_GetFileBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_GetFileBase64();
-            return retVal;
+            return this.ocx.Pdf_GetFileBase64();
         }
 
         public virtual int Pdf_RemoveSign()
@@ -540,8 +494,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_RemoveSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_RemoveSign();
-            return retVal;
+            return this.ocx.Pdf_RemoveSign();
         }
 
         public virtual int Pdf_EnableToolBtn(string toolBtnNames, int state)
@@ -550,8 +503,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_EnableToolBtn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_EnableToolBtn(toolBtnNames, state);
-            return retVal;
+            return this.ocx.Pdf_EnableToolBtn(toolBtnNames, state);
         }
 
         public virtual int Pdf_GetSealCount()
@@ -560,8 +512,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_GetSealCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_GetSealCount();
-            return retVal;
+            return this.ocx.Pdf_GetSealCount();
         }
 
         public virtual int Pdf_ShowStateBar(int bShow)
@@ -570,8 +521,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_ShowStateBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_ShowStateBar(bShow);
-            return retVal;
+            return this.ocx.Pdf_ShowStateBar(bShow);
         }
 
         public virtual int Pdf_IsOpen()
@@ -580,8 +530,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_IsOpen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_IsOpen();
-            return retVal;
+            return this.ocx.Pdf_IsOpen();
         }
 
         public virtual int Pdf_Close()
@@ -590,8 +539,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_Close", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Pdf_Close();
-            return retVal;
+            return this.ocx.Pdf_Close();
         }
 
         public virtual string Pdf_SearchText(string searchText)
@@ -600,8 +548,7 @@ namespace AxNorvaRix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pdf_SearchText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Pdf_SearchText(searchText);
-            return retVal;
+            return this.ocx.Pdf_SearchText(searchText);
         }
 
         /// <summary>
