@@ -59,8 +59,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetSignDialogTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetSignDialogTitle(title);
-			return result;
+			return ocx.AS_SetSignDialogTitle(title);
 		}
 
 		public virtual string AS_PDFSignByDevice(string json)
@@ -69,8 +68,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_PDFSignByDevice", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_PDFSignByDevice(json);
-			return result;
+			return ocx.AS_PDFSignByDevice(json);
 		}
 
 		public virtual string AS_GetSignDevInfo()
@@ -79,8 +77,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetSignDevInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetSignDevInfo();
-			return result;
+			return ocx.AS_GetSignDevInfo();
 		}
 
 		public virtual string AS_RequestPdfSign(string json)
@@ -89,8 +86,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_RequestPdfSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_RequestPdfSign(json);
-			return result;
+			return ocx.AS_RequestPdfSign(json);
 		}
 
 		public virtual int AS_PDFSignByClickLocation(string json)
@@ -99,8 +95,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_PDFSignByClickLocation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_PDFSignByClickLocation(json);
-			return result;
+			return ocx.AS_PDFSignByClickLocation(json);
 		}
 
 		public virtual int AS_TcpConnectDevice(string ip, int port)
@@ -109,8 +104,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_TcpConnectDevice", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_TcpConnectDevice(ip, port);
-			return result;
+			return ocx.AS_TcpConnectDevice(ip, port);
 		}
 
 		public virtual int AS_TcpDisConnectDevice()
@@ -119,8 +113,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_TcpDisConnectDevice", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_TcpDisConnectDevice();
-			return result;
+			return ocx.AS_TcpDisConnectDevice();
 		}
 
 		public virtual int AS_DevPreviewPC()
@@ -129,8 +122,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_DevPreviewPC", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_DevPreviewPC();
-			return result;
+			return ocx.AS_DevPreviewPC();
 		}
 
 		public virtual int AS_StopDevOperate()
@@ -139,8 +131,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_StopDevOperate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_StopDevOperate();
-			return result;
+			return ocx.AS_StopDevOperate();
 		}
 
 		/// <summary>
@@ -153,8 +144,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_DocPush", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_DocPush(filePath, fileType, timeOut, leftBtn, leftBtnTxt, midBtn, midBtnTxt, rightBtn, rightBtnTxt);
-			return result;
+			return ocx.AS_DocPush(filePath, fileType, timeOut, leftBtn, leftBtnTxt, midBtn, midBtnTxt, rightBtn, rightBtnTxt);
 		}
 
 		public virtual int AS_GetPushButton()
@@ -163,8 +153,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetPushButton", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_GetPushButton();
-			return result;
+			return ocx.AS_GetPushButton();
 		}
 
 		public virtual int AS_OpenWindowCopy(string param)
@@ -173,8 +162,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_OpenWindowCopy", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_OpenWindowCopy(param);
-			return result;
+			return ocx.AS_OpenWindowCopy(param);
 		}
 
 		public virtual int AS_CloseWindowCopy()
@@ -183,8 +171,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_CloseWindowCopy", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_CloseWindowCopy();
-			return result;
+			return ocx.AS_CloseWindowCopy();
 		}
 
 		public virtual int AS_TellerInfoDisplay(string name, string number, string photoPath)
@@ -193,8 +180,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_TellerInfoDisplay", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_TellerInfoDisplay(name, number, photoPath);
-			return result;
+			return ocx.AS_TellerInfoDisplay(name, number, photoPath);
 		}
 
 		public virtual int AS_StartEvaluator(string name, string number, string photoPath, int timeOut)
@@ -203,8 +189,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_StartEvaluator", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_StartEvaluator(name, number, photoPath, timeOut);
-			return result;
+			return ocx.AS_StartEvaluator(name, number, photoPath, timeOut);
 		}
 
 		public virtual int AS_AddEvidenceBase64(string evidenceBase64, string mimeType, string bioType)
@@ -213,8 +198,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_AddEvidenceBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_AddEvidenceBase64(evidenceBase64, mimeType, bioType);
-			return result;
+			return ocx.AS_AddEvidenceBase64(evidenceBase64, mimeType, bioType);
 		}
 
 		public virtual int AS_UpdateAD()
@@ -223,8 +207,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_UpdateAD", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_UpdateAD();
-			return result;
+			return ocx.AS_UpdateAD();
 		}
 
 		public virtual int AS_SetImageFormat(int dataType, int imgFormat)
@@ -233,8 +216,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetImageFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetImageFormat(dataType, imgFormat);
-			return result;
+			return ocx.AS_SetImageFormat(dataType, imgFormat);
 		}
 
 		public virtual int AS_OpenURL(string url)
@@ -243,8 +225,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_OpenURL", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_OpenURL(url);
-			return result;
+			return ocx.AS_OpenURL(url);
 		}
 
 		public virtual string AS_DigitKeyboard(string msg, int numlen, int isHidenum)
@@ -253,8 +234,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_DigitKeyboard", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_DigitKeyboard(msg, numlen, isHidenum);
-			return result;
+			return ocx.AS_DigitKeyboard(msg, numlen, isHidenum);
 		}
 
 		public virtual int AS_GetDeviceStatus()
@@ -263,8 +243,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetDeviceStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_GetDeviceStatus();
-			return result;
+			return ocx.AS_GetDeviceStatus();
 		}
 
 		public virtual string AS_Keyboard(string msg, int numlen, int isHidenum, int boardType)
@@ -273,8 +252,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_Keyboard", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_Keyboard(msg, numlen, isHidenum, boardType);
-			return result;
+			return ocx.AS_Keyboard(msg, numlen, isHidenum, boardType);
 		}
 
 		public virtual int AS_PdfHandWritten(string filePath)
@@ -283,8 +261,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_PdfHandWritten", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_PdfHandWritten(filePath);
-			return result;
+			return ocx.AS_PdfHandWritten(filePath);
 		}
 
 		public virtual int AS_SetMulWordDlgTitle(string titleInfo)
@@ -293,8 +270,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetMulWordDlgTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetMulWordDlgTitle(titleInfo);
-			return result;
+			return ocx.AS_SetMulWordDlgTitle(titleInfo);
 		}
 
 		public virtual int AS_GetSignDevType()
@@ -303,8 +279,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetSignDevType", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_GetSignDevType();
-			return result;
+			return ocx.AS_GetSignDevType();
 		}
 
 		public virtual string AS_GetSignPackageByDevCert()
@@ -313,8 +288,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetSignPackageByDevCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetSignPackageByDevCert();
-			return result;
+			return ocx.AS_GetSignPackageByDevCert();
 		}
 
 		/// <summary>
@@ -327,8 +301,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetPosXYMP", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetPosXYMP(left, bottom, right, top, pageNos);
-			return result;
+			return ocx.AS_SetPosXYMP(left, bottom, right, top, pageNos);
 		}
 
 		public virtual int AS_CustomIdentityVerification(string transID)
@@ -337,8 +310,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_CustomIdentityVerification", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_CustomIdentityVerification(transID);
-			return result;
+			return ocx.AS_CustomIdentityVerification(transID);
 		}
 
 		public virtual string AS_FPHandWritenCollect(int type, int mode)
@@ -347,8 +319,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_FPHandWritenCollect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_FPHandWritenCollect(type, mode);
-			return result;
+			return ocx.AS_FPHandWritenCollect(type, mode);
 		}
 
 		public virtual string AS_SignHashData(string dataHash)
@@ -357,8 +328,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SignHashData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_SignHashData(dataHash);
-			return result;
+			return ocx.AS_SignHashData(dataHash);
 		}
 
 		/// <summary>
@@ -371,8 +341,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_VerifySignHashValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_VerifySignHashValue(dataHash, signValue, pubKeyCert);
-			return result;
+			return ocx.AS_VerifySignHashValue(dataHash, signValue, pubKeyCert);
 		}
 
 		public virtual int AS_FileDownLoad(string url, string filePath)
@@ -381,8 +350,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_FileDownLoad", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_FileDownLoad(url, filePath);
-			return result;
+			return ocx.AS_FileDownLoad(url, filePath);
 		}
 
 		public virtual int AS_FileDelete(string filePath)
@@ -391,8 +359,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_FileDelete", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_FileDelete(filePath);
-			return result;
+			return ocx.AS_FileDelete(filePath);
 		}
 
 		public virtual string AS_ExportDeviceCert()
@@ -401,8 +368,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_ExportDeviceCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_ExportDeviceCert();
-			return result;
+			return ocx.AS_ExportDeviceCert();
 		}
 
 		public virtual string AS_RelationShip()
@@ -411,8 +377,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_RelationShip", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_RelationShip();
-			return result;
+			return ocx.AS_RelationShip();
 		}
 
 		public virtual int AS_SetTimeWaterMark(string time_watermark_rule)
@@ -421,8 +386,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetTimeWaterMark", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetTimeWaterMark(time_watermark_rule);
-			return result;
+			return ocx.AS_SetTimeWaterMark(time_watermark_rule);
 		}
 
 		public virtual string AS_QRCodeRecognition(string json)
@@ -431,8 +395,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_QRCodeRecognition", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_QRCodeRecognition(json);
-			return result;
+			return ocx.AS_QRCodeRecognition(json);
 		}
 
 		public virtual string AS_StartEvaluatorEx(string json)
@@ -441,8 +404,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_StartEvaluatorEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_StartEvaluatorEx(json);
-			return result;
+			return ocx.AS_StartEvaluatorEx(json);
 		}
 
 		public virtual string AS_GetModifiedSignerInfo(string json)
@@ -451,8 +413,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetModifiedSignerInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetModifiedSignerInfo(json);
-			return result;
+			return ocx.AS_GetModifiedSignerInfo(json);
 		}
 
 		public virtual string AS_HashData(string plainData, int hashAlg)
@@ -461,8 +422,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_HashData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_HashData(plainData, hashAlg);
-			return result;
+			return ocx.AS_HashData(plainData, hashAlg);
 		}
 
 		public virtual string AS_Base64Encode(string strData, string strType)
@@ -471,8 +431,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_Base64Encode", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_Base64Encode(strData, strType);
-			return result;
+			return ocx.AS_Base64Encode(strData, strType);
 		}
 
 		public virtual string AS_Base64Decode(string strBase64)
@@ -481,8 +440,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_Base64Decode", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_Base64Decode(strBase64);
-			return result;
+			return ocx.AS_Base64Decode(strBase64);
 		}
 
 		public virtual string AS_GetVersion()
@@ -491,8 +449,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetVersion();
-			return result;
+			return ocx.AS_GetVersion();
 		}
 
 		/// <summary>
@@ -505,8 +462,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetLastError", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_GetLastError();
-			return result;
+			return ocx.AS_GetLastError();
 		}
 
 		public virtual int AS_MoveTo(int dlg_left, int dlg_top, int dlg_width, int dlg_height)
@@ -515,8 +471,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_MoveTo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_MoveTo(dlg_left, dlg_top, dlg_width, dlg_height);
-			return result;
+			return ocx.AS_MoveTo(dlg_left, dlg_top, dlg_width, dlg_height);
 		}
 
 		public virtual int AS_SetConfig(string strKey, string strValue)
@@ -525,8 +480,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetConfig", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetConfig(strKey, strValue);
-			return result;
+			return ocx.AS_SetConfig(strKey, strValue);
 		}
 
 		public virtual string AS_ResizeImage(string strImageData, int lImageWidth, int imageFormat)
@@ -535,8 +489,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_ResizeImage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_ResizeImage(strImageData, lImageWidth, imageFormat);
-			return result;
+			return ocx.AS_ResizeImage(strImageData, lImageWidth, imageFormat);
 		}
 
 		public virtual string AS_TakePhoto()
@@ -545,8 +498,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_TakePhoto", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_TakePhoto();
-			return result;
+			return ocx.AS_TakePhoto();
 		}
 
 		public virtual int AS_ShowFile(string fileDataBase64, int fileType)
@@ -555,8 +507,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_ShowFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_ShowFile(fileDataBase64, fileType);
-			return result;
+			return ocx.AS_ShowFile(fileDataBase64, fileType);
 		}
 
 		public virtual int AS_EndShowFile()
@@ -565,8 +516,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_EndShowFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_EndShowFile();
-			return result;
+			return ocx.AS_EndShowFile();
 		}
 
 		public virtual string AS_ShowHtml(string htmlSrcBase64, string jsSrcBase64)
@@ -575,8 +525,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_ShowHtml", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_ShowHtml(htmlSrcBase64, jsSrcBase64);
-			return result;
+			return ocx.AS_ShowHtml(htmlSrcBase64, jsSrcBase64);
 		}
 
 		public virtual string AS_GetIDCardInfo()
@@ -585,8 +534,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetIDCardInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetIDCardInfo();
-			return result;
+			return ocx.AS_GetIDCardInfo();
 		}
 
 		public virtual int AS_SetDlgSize(int width, int height)
@@ -595,8 +543,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetDlgSize", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetDlgSize(width, height);
-			return result;
+			return ocx.AS_SetDlgSize(width, height);
 		}
 
 		public virtual string AS_OpenIDCardDlg()
@@ -605,8 +552,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_OpenIDCardDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_OpenIDCardDlg();
-			return result;
+			return ocx.AS_OpenIDCardDlg();
 		}
 
 		public virtual int AS_SetServerIP(string mainIP, int mainPort, string spareIP, int sparePort, int timeOut)
@@ -615,8 +561,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetServerIP", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetServerIP(mainIP, mainPort, spareIP, sparePort, timeOut);
-			return result;
+			return ocx.AS_SetServerIP(mainIP, mainPort, spareIP, sparePort, timeOut);
 		}
 
 		public virtual string AS_PdfSign()
@@ -625,8 +570,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_PdfSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_PdfSign();
-			return result;
+			return ocx.AS_PdfSign();
 		}
 
 		public virtual int AS_SetHWRModel(int recognizeNum)
@@ -635,8 +579,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetHWRModel", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetHWRModel(recognizeNum);
-			return result;
+			return ocx.AS_SetHWRModel(recognizeNum);
 		}
 
 		public virtual int AS_GetHWRResult()
@@ -645,8 +588,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetHWRResult", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_GetHWRResult();
-			return result;
+			return ocx.AS_GetHWRResult();
 		}
 
 		public virtual int AS_MoveByTitle(string title, int left, int top, int width, int height)
@@ -655,8 +597,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_MoveByTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_MoveByTitle(title, left, top, width, height);
-			return result;
+			return ocx.AS_MoveByTitle(title, left, top, width, height);
 		}
 
 		public virtual int AS_MoveToMonitorByTitle(string title, int monitorId)
@@ -665,8 +606,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_MoveToMonitorByTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_MoveToMonitorByTitle(title, monitorId);
-			return result;
+			return ocx.AS_MoveToMonitorByTitle(title, monitorId);
 		}
 
 		public virtual int AS_SetSignAlg(int signAlg, int isTS)
@@ -675,8 +615,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetSignAlg", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetSignAlg(signAlg, isTS);
-			return result;
+			return ocx.AS_SetSignAlg(signAlg, isTS);
 		}
 
 		public virtual int AS_SetPenAttr(int type, int color, int width)
@@ -685,8 +624,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetPenAttr", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetPenAttr(type, color, width);
-			return result;
+			return ocx.AS_SetPenAttr(type, color, width);
 		}
 
 		public virtual int AS_SetEvidenceCollectionModel(int type)
@@ -695,8 +633,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetEvidenceCollectionModel", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetEvidenceCollectionModel(type);
-			return result;
+			return ocx.AS_SetEvidenceCollectionModel(type);
 		}
 
 		public virtual string AS_Sign(string businessData)
@@ -705,8 +642,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_Sign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_Sign(businessData);
-			return result;
+			return ocx.AS_Sign(businessData);
 		}
 
 		public virtual string AS_GetErrMsg(int errorNo)
@@ -715,8 +651,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetErrMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetErrMsg(errorNo);
-			return result;
+			return ocx.AS_GetErrMsg(errorNo);
 		}
 
 		public virtual string AS_GetInfoFromSignValue(string signValue, int dataType)
@@ -725,8 +660,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetInfoFromSignValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetInfoFromSignValue(signValue, dataType);
-			return result;
+			return ocx.AS_GetInfoFromSignValue(signValue, dataType);
 		}
 
 		public virtual int AS_CloseDlg()
@@ -735,8 +669,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_CloseDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_CloseDlg();
-			return result;
+			return ocx.AS_CloseDlg();
 		}
 
 		public virtual int AS_SetPdfSignPos(string posJson, int index)
@@ -745,8 +678,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetPdfSignPos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetPdfSignPos(posJson, index);
-			return result;
+			return ocx.AS_SetPdfSignPos(posJson, index);
 		}
 
 		public virtual int AS_MultSign(string data, string docName)
@@ -755,8 +687,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_MultSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_MultSign(data, docName);
-			return result;
+			return ocx.AS_MultSign(data, docName);
 		}
 
 		public virtual string AS_IdentityVerification()
@@ -765,8 +696,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_IdentityVerification", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_IdentityVerification();
-			return result;
+			return ocx.AS_IdentityVerification();
 		}
 
 		public virtual int AS_PCPreviewDev()
@@ -775,8 +705,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_PCPreviewDev", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_PCPreviewDev();
-			return result;
+			return ocx.AS_PCPreviewDev();
 		}
 
 		public virtual int AS_InitSign(int signType)
@@ -785,8 +714,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_InitSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_InitSign(signType);
-			return result;
+			return ocx.AS_InitSign(signType);
 		}
 
 		public virtual int AS_SetBusinessParam(int paramType, string param)
@@ -795,8 +723,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetBusinessParam", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetBusinessParam(paramType, param);
-			return result;
+			return ocx.AS_SetBusinessParam(paramType, param);
 		}
 
 		public virtual int AS_SetSignerInfo(string name, string iDType, string iD)
@@ -805,8 +732,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetSignerInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetSignerInfo(name, iDType, iD);
-			return result;
+			return ocx.AS_SetSignerInfo(name, iDType, iD);
 		}
 
 		public virtual int AS_SetSignEvidenceData(string dataJson)
@@ -815,8 +741,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetSignEvidenceData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetSignEvidenceData(dataJson);
-			return result;
+			return ocx.AS_SetSignEvidenceData(dataJson);
 		}
 
 		public virtual int AS_AddSignEvidenceData()
@@ -825,8 +750,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_AddSignEvidenceData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_AddSignEvidenceData();
-			return result;
+			return ocx.AS_AddSignEvidenceData();
 		}
 
 		public virtual string AS_GetSignGUID()
@@ -835,8 +759,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetSignGUID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetSignGUID();
-			return result;
+			return ocx.AS_GetSignGUID();
 		}
 
 		public virtual int AS_AddMulWord(string content, int mergeNum)
@@ -845,8 +768,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_AddMulWord", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_AddMulWord(content, mergeNum);
-			return result;
+			return ocx.AS_AddMulWord(content, mergeNum);
 		}
 
 		public virtual string AS_GetSignEvidenceData(int dataType)
@@ -855,8 +777,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetSignEvidenceData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetSignEvidenceData(dataType);
-			return result;
+			return ocx.AS_GetSignEvidenceData(dataType);
 		}
 
 		public virtual int AS_DeleteSign(string signGUID)
@@ -865,8 +786,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_DeleteSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_DeleteSign(signGUID);
-			return result;
+			return ocx.AS_DeleteSign(signGUID);
 		}
 
 		public virtual int AS_ReusedSign(string signGUID)
@@ -875,8 +795,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_ReusedSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_ReusedSign(signGUID);
-			return result;
+			return ocx.AS_ReusedSign(signGUID);
 		}
 
 		public virtual int AS_SetTimeout(int nTimeout)
@@ -885,8 +804,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetTimeout", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetTimeout(nTimeout);
-			return result;
+			return ocx.AS_SetTimeout(nTimeout);
 		}
 
 		public virtual int AS_SetDlgPos(int left, int top)
@@ -895,8 +813,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetDlgPos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetDlgPos(left, top);
-			return result;
+			return ocx.AS_SetDlgPos(left, top);
 		}
 
 		public virtual int AS_AddEvidenceHash(string evidenceDataHash, string mimeType, string bioType)
@@ -905,8 +822,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_AddEvidenceHash", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_AddEvidenceHash(evidenceDataHash, mimeType, bioType);
-			return result;
+			return ocx.AS_AddEvidenceHash(evidenceDataHash, mimeType, bioType);
 		}
 
 		public virtual string AS_GetBusinessString()
@@ -915,8 +831,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetBusinessString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetBusinessString();
-			return result;
+			return ocx.AS_GetBusinessString();
 		}
 
 		public virtual string AS_GetSignPackage(string businessString)
@@ -925,8 +840,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetSignPackage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetSignPackage(businessString);
-			return result;
+			return ocx.AS_GetSignPackage(businessString);
 		}
 
 		public virtual int AS_SetPdfGenerateData(int type, string data, string dataID)
@@ -935,8 +849,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetPdfGenerateData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetPdfGenerateData(type, data, dataID);
-			return result;
+			return ocx.AS_SetPdfGenerateData(type, data, dataID);
 		}
 
 		public virtual int AS_SetPosKW(string kw, int kwIndex, int xOffset, int yOffset, int width, int height)
@@ -945,8 +858,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetPosKW", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetPosKW(kw, kwIndex, xOffset, yOffset, width, height);
-			return result;
+			return ocx.AS_SetPosKW(kw, kwIndex, xOffset, yOffset, width, height);
 		}
 
 		/// <summary>
@@ -959,8 +871,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetPosXY", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetPosXY(left, bottom, right, top, pageNo);
-			return result;
+			return ocx.AS_SetPosXY(left, bottom, right, top, pageNo);
 		}
 
 		public virtual int AS_SetPosRule(string ruleNo)
@@ -969,8 +880,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetPosRule", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetPosRule(ruleNo);
-			return result;
+			return ocx.AS_SetPosRule(ruleNo);
 		}
 
 		public virtual int AS_AddUnitSign(string imageBase, string appName)
@@ -979,8 +889,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_AddUnitSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_AddUnitSign(imageBase, appName);
-			return result;
+			return ocx.AS_AddUnitSign(imageBase, appName);
 		}
 
 		public virtual int AS_SetSignPlain(string plainBase)
@@ -989,8 +898,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SetSignPlain", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SetSignPlain(plainBase);
-			return result;
+			return ocx.AS_SetSignPlain(plainBase);
 		}
 
 		/// <summary>
@@ -1003,8 +911,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetSignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_GetSignatureCount(signPackage);
-			return result;
+			return ocx.AS_GetSignatureCount(signPackage);
 		}
 
 		public virtual string AS_GetIndexSignature(string signPackage, int index)
@@ -1013,8 +920,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetIndexSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetIndexSignature(signPackage, index);
-			return result;
+			return ocx.AS_GetIndexSignature(signPackage, index);
 		}
 
 		public virtual int AS_VerifySign(string signValue, string plainBase64)
@@ -1023,8 +929,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_VerifySign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_VerifySign(signValue, plainBase64);
-			return result;
+			return ocx.AS_VerifySign(signValue, plainBase64);
 		}
 
 		public virtual int AS_VerifyTimeStamp(string tsValue, string tsPlainData)
@@ -1033,8 +938,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_VerifyTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_VerifyTimeStamp(tsValue, tsPlainData);
-			return result;
+			return ocx.AS_VerifyTimeStamp(tsValue, tsPlainData);
 		}
 
 		public virtual string AS_GetDataFromSignValue(string signValue, string plainBase64, int dataType)
@@ -1043,8 +947,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetDataFromSignValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetDataFromSignValue(signValue, plainBase64, dataType);
-			return result;
+			return ocx.AS_GetDataFromSignValue(signValue, plainBase64, dataType);
 		}
 
 		public virtual int AS_ConnectDev()
@@ -1053,8 +956,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_ConnectDev", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_ConnectDev();
-			return result;
+			return ocx.AS_ConnectDev();
 		}
 
 		public virtual int AS_DisConnectDev()
@@ -1063,8 +965,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_DisConnectDev", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_DisConnectDev();
-			return result;
+			return ocx.AS_DisConnectDev();
 		}
 
 		public virtual string AS_GetExtendScreenPos()
@@ -1073,8 +974,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_GetExtendScreenPos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_GetExtendScreenPos();
-			return result;
+			return ocx.AS_GetExtendScreenPos();
 		}
 
 		public virtual string AS_ReadFile(string base64FileName)
@@ -1083,8 +983,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_ReadFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_ReadFile(base64FileName);
-			return result;
+			return ocx.AS_ReadFile(base64FileName);
 		}
 
 		public virtual int AS_SaveFile(string base64FileName, string base64FileContent)
@@ -1093,8 +992,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_SaveFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int result = ocx.AS_SaveFile(base64FileName, base64FileContent);
-			return result;
+			return ocx.AS_SaveFile(base64FileName, base64FileContent);
 		}
 
 		public virtual string AS_HashFile(string hashFileName, int hashAlg)
@@ -1103,8 +1001,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("AS_HashFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.AS_HashFile(hashFileName, hashAlg);
-			return result;
+			return ocx.AS_HashFile(hashFileName, hashAlg);
 		}
 
 		/// <summary>

@@ -128,8 +128,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("connect_sign_device", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.connect_sign_device();
-            return retVal;
+            return ocx.connect_sign_device();
         }
 
         public virtual int disconnect_sign_device()
@@ -139,8 +138,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("disconnect_sign_device", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.disconnect_sign_device();
-            return retVal;
+            return ocx.disconnect_sign_device();
         }
 
         public virtual int set_config(string strKey, string strValue)
@@ -150,8 +148,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("set_config", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.set_config(strKey, strValue);
-            return retVal;
+            return ocx.set_config(strKey, strValue);
         }
 
         public virtual string get_evidence_data(string jsonParam)
@@ -161,8 +158,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_evidence_data", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_evidence_data(jsonParam);
-            return retVal;
+            return ocx.get_evidence_data(jsonParam);
         }
 
         public virtual string get_sign_data_value(string jsonhash, string plainData)
@@ -172,8 +168,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_sign_data_value", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_sign_data_value(jsonhash, plainData);
-            return retVal;
+            return ocx.get_sign_data_value(jsonhash, plainData);
         }
 
         public virtual string get_sign_file_value(string jsonhash, string base64FileName)
@@ -183,8 +178,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_sign_file_value", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_sign_file_value(jsonhash, base64FileName);
-            return retVal;
+            return ocx.get_sign_file_value(jsonhash, base64FileName);
         }
 
         public virtual string get_cert_id_number(string sigValue)
@@ -194,8 +188,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_cert_id_number", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_cert_id_number(sigValue);
-            return retVal;
+            return ocx.get_cert_id_number(sigValue);
         }
 
         public virtual int get_count_remark(string sigValue)
@@ -205,8 +198,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_count_remark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.get_count_remark(sigValue);
-            return retVal;
+            return ocx.get_count_remark(sigValue);
         }
 
         public virtual int as_move_to(int dlg_left, int dlg_top, int dlg_width, int dlg_height)
@@ -216,8 +208,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("as_move_to", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.as_move_to(dlg_left, dlg_top, dlg_width, dlg_height);
-            return retVal;
+            return ocx.as_move_to(dlg_left, dlg_top, dlg_width, dlg_height);
         }
 
         public virtual string add_script_notation()
@@ -227,8 +218,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("add_script_notation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.add_script_notation();
-            return retVal;
+            return ocx.add_script_notation();
         }
 
         public virtual int set_notation_content(string notation)
@@ -238,8 +228,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("set_notation_content", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.set_notation_content(notation);
-            return retVal;
+            return ocx.set_notation_content(notation);
         }
 
         public virtual int set_megerimage_number(int imageNum)
@@ -249,8 +238,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("set_megerimage_number", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.set_megerimage_number(imageNum);
-            return retVal;
+            return ocx.set_megerimage_number(imageNum);
         }
 
         public virtual int set_line_count(int lineCount)
@@ -260,8 +248,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("set_line_count", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.set_line_count(lineCount);
-            return retVal;
+            return ocx.set_line_count(lineCount);
         }
 
         public virtual string sign_data(string jsonParam, string plainData)
@@ -271,8 +258,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("sign_data", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.sign_data(jsonParam, plainData);
-            return retVal;
+            return ocx.sign_data(jsonParam, plainData);
         }
 
         public virtual string get_sign_script(string sigValue, int imgType)
@@ -282,8 +268,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_sign_script", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_sign_script(sigValue, imgType);
-            return retVal;
+            return ocx.get_sign_script(sigValue, imgType);
         }
 
         public virtual string get_sign_fingerprint(string sigValue, int imgType)
@@ -293,8 +278,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_sign_fingerprint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_sign_fingerprint(sigValue, imgType);
-            return retVal;
+            return ocx.get_sign_fingerprint(sigValue, imgType);
         }
 
         public virtual string get_ts_value(string sigValue)
@@ -304,8 +288,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_ts_value", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_ts_value(sigValue);
-            return retVal;
+            return ocx.get_ts_value(sigValue);
         }
 
         public virtual string get_sign_cert(string sigValue)
@@ -315,8 +298,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_sign_cert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_sign_cert(sigValue);
-            return retVal;
+            return ocx.get_sign_cert(sigValue);
         }
 
         public virtual int verify_sign_value(string sigValue, string plainData)
@@ -326,8 +308,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("verify_sign_value", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.verify_sign_value(sigValue, plainData);
-            return retVal;
+            return ocx.verify_sign_value(sigValue, plainData);
         }
 
         /// <summary>
@@ -341,8 +322,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("getLastError", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.getLastError();
-            return retVal;
+            return ocx.getLastError();
         }
 
         public virtual string get_sign_time(string sigValue)
@@ -352,8 +332,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_sign_time", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_sign_time(sigValue);
-            return retVal;
+            return ocx.get_sign_time(sigValue);
         }
 
         public virtual string Base64Encode(string strData, string strType)
@@ -363,8 +342,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("Base64Encode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.Base64Encode(strData, strType);
-            return retVal;
+            return ocx.Base64Encode(strData, strType);
         }
 
         public virtual string Base64Decode(string strBase64)
@@ -374,8 +352,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("Base64Decode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.Base64Decode(strBase64);
-            return retVal;
+            return ocx.Base64Decode(strBase64);
         }
 
         public virtual string get_cert_signer(string sigValue)
@@ -385,8 +362,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_cert_signer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_cert_signer(sigValue);
-            return retVal;
+            return ocx.get_cert_signer(sigValue);
         }
 
         public virtual string get_ts_plaindata(string sigValue, string plainData)
@@ -396,8 +372,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_ts_plaindata", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_ts_plaindata(sigValue, plainData);
-            return retVal;
+            return ocx.get_ts_plaindata(sigValue, plainData);
         }
 
         public virtual string hash_data(string plainData, int hashAlg)
@@ -407,8 +382,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("hash_data", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.hash_data(plainData, hashAlg);
-            return retVal;
+            return ocx.hash_data(plainData, hashAlg);
         }
 
         public virtual string hash_file(string plainData, int hashAlg)
@@ -418,8 +392,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("hash_file", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.hash_file(plainData, hashAlg);
-            return retVal;
+            return ocx.hash_file(plainData, hashAlg);
         }
 
         public virtual string sign_file(string jsonParam, string base64FileName)
@@ -429,8 +402,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("sign_file", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.sign_file(jsonParam, base64FileName);
-            return retVal;
+            return ocx.sign_file(jsonParam, base64FileName);
         }
 
         public virtual int verify_file(string sigValue, string base64FileName)
@@ -440,8 +412,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("verify_file", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.verify_file(sigValue, base64FileName);
-            return retVal;
+            return ocx.verify_file(sigValue, base64FileName);
         }
 
         public virtual string verify_timestamp(string tsValue, string tsPlainData)
@@ -451,8 +422,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("verify_timestamp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.verify_timestamp(tsValue, tsPlainData);
-            return retVal;
+            return ocx.verify_timestamp(tsValue, tsPlainData);
         }
 
         public virtual string get_ts_plain_file(string sigValue, string base64FileName)
@@ -462,8 +432,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_ts_plain_file", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_ts_plain_file(sigValue, base64FileName);
-            return retVal;
+            return ocx.get_ts_plain_file(sigValue, base64FileName);
         }
 
         public virtual int get_count_signature(string sigData)
@@ -473,8 +442,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_count_signature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.get_count_signature(sigData);
-            return retVal;
+            return ocx.get_count_signature(sigData);
         }
 
         public virtual string get_index_signature(string sigData, int index)
@@ -484,8 +452,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_index_signature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_index_signature(sigData, index);
-            return retVal;
+            return ocx.get_index_signature(sigData, index);
         }
 
         public virtual string get_sign_remark(string signValue, int imageType, int index)
@@ -495,8 +462,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_sign_remark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_sign_remark(signValue, imageType, index);
-            return retVal;
+            return ocx.get_sign_remark(signValue, imageType, index);
         }
 
         public virtual int set_script_type(int imgType)
@@ -506,8 +472,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("set_script_type", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.set_script_type(imgType);
-            return retVal;
+            return ocx.set_script_type(imgType);
         }
 
         public virtual string resize_image(string strImageData, int lImageWidth, int imageFormat)
@@ -517,8 +482,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("resize_image", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.resize_image(strImageData, lImageWidth, imageFormat);
-            return retVal;
+            return ocx.resize_image(strImageData, lImageWidth, imageFormat);
         }
 
         /// <summary>
@@ -533,8 +497,7 @@ namespace AxZensaVo
 
             // Property getter on the COM interface; a failure here surfaces as a COMException to
             // the caller.
-            string retVal = ocx.get_extend_screen_pos();
-            return retVal;
+            return ocx.get_extend_screen_pos();
         }
 
         /// <summary>
@@ -547,8 +510,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_device_status", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.get_device_status();
-            return retVal;
+            return ocx.get_device_status();
         }
 
         public virtual int set_dlg_pos(int left, int top)
@@ -558,8 +520,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("set_dlg_pos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.set_dlg_pos(left, top);
-            return retVal;
+            return ocx.set_dlg_pos(left, top);
         }
 
         public virtual string get_sign_photo(string sigValue, int index)
@@ -569,8 +530,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_sign_photo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_sign_photo(sigValue, index);
-            return retVal;
+            return ocx.get_sign_photo(sigValue, index);
         }
 
         public virtual int get_count_sign_photo(string sigValue)
@@ -580,8 +540,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_count_sign_photo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.get_count_sign_photo(sigValue);
-            return retVal;
+            return ocx.get_count_sign_photo(sigValue);
         }
 
         /// <summary>
@@ -594,8 +553,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_version", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_version();
-            return retVal;
+            return ocx.get_version();
         }
 
         public virtual string sign_data_base64(string jsonParam, string plainData)
@@ -605,8 +563,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("sign_data_base64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.sign_data_base64(jsonParam, plainData);
-            return retVal;
+            return ocx.sign_data_base64(jsonParam, plainData);
         }
 
         public virtual string get_ts_plaindata_base64(string sigValue, string plainData)
@@ -616,8 +573,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("get_ts_plaindata_base64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.get_ts_plaindata_base64(sigValue, plainData);
-            return retVal;
+            return ocx.get_ts_plaindata_base64(sigValue, plainData);
         }
 
         public virtual int verify_sign_value_base64(string sigValue, string plainData)
@@ -627,8 +583,7 @@ namespace AxZensaVo
                 throw new AxHost.InvalidActiveXStateException("verify_sign_value_base64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.verify_sign_value_base64(sigValue, plainData);
-            return retVal;
+            return ocx.verify_sign_value_base64(sigValue, plainData);
         }
     }
 }

@@ -57,8 +57,7 @@ namespace AxZensaVo
 			// The integer result of the control is passed through unchanged. This wrapper does not
 			// interpret it, so callers check it themselves, and getLastError can be queried
 			// afterwards.
-			int returnValue = ocx.set_unit_sign_rule(ruleNo);
-			return returnValue;
+			return ocx.set_unit_sign_rule(ruleNo);
 		}
 		
 		// <summary>
@@ -70,8 +69,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_unit_signature", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_unit_signature();
-			return returnValue;
+			return ocx.add_unit_signature();
 		}
 		
 		// <summary>
@@ -83,8 +81,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_dlg_pos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_dlg_pos(left, top);
-			return returnValue;
+			return ocx.set_dlg_pos(left, top);
 		}
 		
 		// <summary>
@@ -99,8 +96,7 @@ namespace AxZensaVo
 			// Property reads go through the same null check as methods but are exposed as get_
 			// methods rather than .NET properties. Each call reads the live value from the
 			// control.
-			string returnValue = this.ocx.get_script_data();
-			return returnValue;
+			return this.ocx.get_script_data();
 		}
 		
 		// <summary>
@@ -112,8 +108,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_server_appname", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_server_appname(appName);
-			return returnValue;
+			return ocx.set_server_appname(appName);
 		}
 		
 		// <summary>
@@ -125,8 +120,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_unit_sign_image", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_unit_sign_image(unitImage);
-			return returnValue;
+			return ocx.add_unit_sign_image(unitImage);
 		}
 		
 		// <summary>
@@ -138,8 +132,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_unit_sign_rule_string", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_unit_sign_rule_string(strSignRule);
-			return returnValue;
+			return ocx.set_unit_sign_rule_string(strSignRule);
 		}
 		
 		// <summary>
@@ -151,8 +144,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_script_sign_rule_string", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_script_sign_rule_string(strSignRule);
-			return returnValue;
+			return ocx.set_script_sign_rule_string(strSignRule);
 		}
 		
 		// <summary>
@@ -164,8 +156,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_version", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.get_version();
-			return returnValue;
+			return this.ocx.get_version();
 		}
 		
 		// <summary>
@@ -177,8 +168,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("connect_sign_device", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.connect_sign_device();
-			return returnValue;
+			return ocx.connect_sign_device();
 		}
 		
 		// <summary>
@@ -190,8 +180,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("as_move_to", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.as_move_to(dlg_left, dlg_top, dlg_width, dlg_height);
-			return returnValue;
+			return ocx.as_move_to(dlg_left, dlg_top, dlg_width, dlg_height);
 		}
 		
 		// <summary>
@@ -203,8 +192,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_script_notation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_script_notation();
-			return returnValue;
+			return ocx.add_script_notation();
 		}
 		
 		// <summary>
@@ -216,8 +204,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_notation_content", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_notation_content(notation);
-			return returnValue;
+			return ocx.set_notation_content(notation);
 		}
 		
 		// <summary>
@@ -229,8 +216,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_megerimage_nummber", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_megerimage_nummber(imageNum);
-			return returnValue;
+			return ocx.set_megerimage_nummber(imageNum);
 		}
 		
 		// <summary>
@@ -242,8 +228,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("setLineCountOnInit", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.setLineCountOnInit(lineCount);
-			return returnValue;
+			return ocx.setLineCountOnInit(lineCount);
 		}
 		
 		// <summary>
@@ -257,8 +242,7 @@ namespace AxZensaVo
 			}
 			// All six values are forwarded as given. No range or null checks are made on this
 			// side, so kw and the offsets are validated, if at all, by the control.
-			int returnValue = ocx.set_sign_kw(kw, kwIndex, xOffset, yOffset, width, height);
-			return returnValue;
+			return ocx.set_sign_kw(kw, kwIndex, xOffset, yOffset, width, height);
 		}
 		
 		// <summary>
@@ -273,8 +257,7 @@ namespace AxZensaVo
 			// The arguments go to the control in the order left, bottom, right, top, then page
 			// number. Callers that build a rectangle as left, top, right, bottom must reorder the
 			// values before passing them.
-			int returnValue = ocx.set_sign_pos(l, b, r, t, pageNo);
-			return returnValue;
+			return ocx.set_sign_pos(l, b, r, t, pageNo);
 		}
 		
 		// <summary>
@@ -286,8 +269,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_sign_rule_string", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_sign_rule_string(strSignRule);
-			return returnValue;
+			return ocx.set_sign_rule_string(strSignRule);
 		}
 		
 		// <summary>
@@ -299,8 +281,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_additional_Evidencehash_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_additional_Evidencehash_data(hash, mimeType, bioType);
-			return returnValue;
+			return ocx.add_additional_Evidencehash_data(hash, mimeType, bioType);
 		}
 		
 		// <summary>
@@ -312,8 +293,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_config", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_config(strKey, strValue);
-			return returnValue;
+			return ocx.set_config(strKey, strValue);
 		}
 		
 		// <summary>
@@ -325,8 +305,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPDFAnyWriteSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.GetPDFAnyWriteSign(strSigValue);
-			return returnValue;
+			return ocx.GetPDFAnyWriteSign(strSigValue);
 		}
 
 		// <summary>
@@ -338,8 +317,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_script_signature_from_out", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_script_signature_from_out(strPic, picType, strScriptJson);
-			return returnValue;
+			return ocx.add_script_signature_from_out(strPic, picType, strScriptJson);
 		}
 		
 		// <summary>
@@ -351,8 +329,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_hwr_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.get_hwr_data();
-			return returnValue;
+			return this.ocx.get_hwr_data();
 		}
 		
 		// <summary>
@@ -378,8 +355,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_head_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_head_data(strJsonData);
-			return returnValue;
+			return ocx.add_head_data(strJsonData);
 		}
 		
 		// <summary>
@@ -391,8 +367,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_SignArray_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_SignArray_data(strJsonData);
-			return returnValue;
+			return ocx.add_SignArray_data(strJsonData);
 		}
 		
 		// <summary>
@@ -404,8 +379,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_DataArray_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_DataArray_data(strJsonData);
-			return returnValue;
+			return ocx.add_DataArray_data(strJsonData);
 		}
 		
 		// <summary>
@@ -417,8 +391,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_CachetArray_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_CachetArray_data(strJsonData);
-			return returnValue;
+			return ocx.add_CachetArray_data(strJsonData);
 		}
 		
 		// <summary>
@@ -430,8 +403,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_business_string", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.get_business_string();
-			return returnValue;
+			return this.ocx.get_business_string();
 		}
 		
 		// <summary>
@@ -443,8 +415,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_sign_script", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.get_sign_script(imgType);
-			return returnValue;
+			return ocx.get_sign_script(imgType);
 		}
 		
 		// <summary>
@@ -456,8 +427,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_sign_fingerprint", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.get_sign_fingerprint(imgType);
-			return returnValue;
+			return ocx.get_sign_fingerprint(imgType);
 		}
 		
 		// <summary>
@@ -471,8 +441,7 @@ namespace AxZensaVo
 			}
 			// hashAlg is forwarded as a raw integer. The set of accepted values is defined by the
 			// control, not by this wrapper.
-			string returnValue = ocx.hash_file(hashFileName, hashAlg);
-			return returnValue;
+			return ocx.hash_file(hashFileName, hashAlg);
 		}
 		
 		// <summary>
@@ -486,8 +455,7 @@ namespace AxZensaVo
 			}
 			// The string is handed to the control as a COM string. Any text-to-bytes encoding used
 			// for hashing is decided by the control.
-			string returnValue = ocx.hash_data(plainData, hashAlg);
-			return returnValue;
+			return ocx.hash_data(plainData, hashAlg);
 		}
 		
 		// <summary>
@@ -499,8 +467,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_timeout", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_timeout(nTimeout);
-			return returnValue;
+			return ocx.set_timeout(nTimeout);
 		}
 		
 		// <summary>
@@ -512,8 +479,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_device_status", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.get_device_status();
-			return returnValue;
+			return this.ocx.get_device_status();
 		}
 		
 		// <summary>
@@ -541,8 +507,7 @@ namespace AxZensaVo
 			}
 			// This reads the control's own error state. It is meaningful only right after another
 			// call on the same instance, since later calls may change it.
-			int returnValue = ocx.getLastError();
-			return returnValue;
+			return ocx.getLastError();
 		}
 		
 		// <summary>
@@ -554,8 +519,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_EvidenceHash_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_EvidenceHash_data(hash, mimeType, bioType);
-			return returnValue;
+			return ocx.add_EvidenceHash_data(hash, mimeType, bioType);
 		}
 		
 		// <summary>
@@ -569,8 +533,7 @@ namespace AxZensaVo
 			}
 			// strType is forwarded unchanged. How strData is read according to that type is
 			// decided by the control.
-			string returnValue = ocx.Base64Encode(strData, strType);
-			return returnValue;
+			return ocx.Base64Encode(strData, strType);
 		}
 		
 		// <summary>
@@ -582,8 +545,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("Base64Decode", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.Base64Decode(strBase64);
-			return returnValue;
+			return ocx.Base64Decode(strBase64);
 		}
 		
 		// <summary>
@@ -597,8 +559,7 @@ namespace AxZensaVo
 			}
 			// Despite the parameter name, the value is passed straight through. This wrapper does
 			// no Base64 handling of its own.
-			string returnValue = ocx.read_file(base64FileName);
-			return returnValue;
+			return ocx.read_file(base64FileName);
 		}
 		
 		// <summary>
@@ -610,8 +571,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("get_extend_screen_pos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.get_extend_screen_pos();
-			return returnValue;
+			return this.ocx.get_extend_screen_pos();
 		}
 		
 		// <summary>
@@ -623,8 +583,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("connect_nontouch_screen", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.connect_nontouch_screen();
-			return returnValue;
+			return ocx.connect_nontouch_screen();
 		}
 		
 		// <summary>
@@ -636,8 +595,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("disconnect_nontouch_screen", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.disconnect_nontouch_screen();
-			return returnValue;
+			return ocx.disconnect_nontouch_screen();
 		}
 		
 		// <summary>
@@ -651,8 +609,7 @@ namespace AxZensaVo
 			}
 			// Both strings are forwarded unchanged, and any decoding happens inside the control.
 			// The result is the control's integer status.
-			int returnValue = ocx.save_file(base64FileName, base64FileContent);
-			return returnValue;
+			return ocx.save_file(base64FileName, base64FileContent);
 		}
 		
 		// <summary>
@@ -664,8 +621,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_basic_info", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_basic_info(woNo, isUnit, channel);
-			return returnValue;
+			return ocx.add_basic_info(woNo, isUnit, channel);
 		}
 		
 		// <summary>
@@ -679,8 +635,7 @@ namespace AxZensaVo
 			}
 			// Signer name and ID number reach the control exactly as given. No trimming, null
 			// check or format check is done on this side.
-			int returnValue = ocx.set_signer_info(name, idNumber, iDType);
-			return returnValue;
+			return ocx.set_signer_info(name, idNumber, iDType);
 		}
 		
 		// <summary>
@@ -692,8 +647,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_script_sign_kw", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_script_sign_kw(kw, kwIndex, xOffset, yOffset, width, height);
-			return returnValue;
+			return ocx.set_script_sign_kw(kw, kwIndex, xOffset, yOffset, width, height);
 		}
 		
 		// <summary>
@@ -707,8 +661,7 @@ namespace AxZensaVo
 			}
 			// The argument order here is the same as set_sign_pos: left, bottom, right, top, page
 			// number.
-			int returnValue = ocx.set_script_sign_pos(l, b, r, t, pageNo);
-			return returnValue;
+			return ocx.set_script_sign_pos(l, b, r, t, pageNo);
 		}
 		
 		// <summary>
@@ -720,8 +673,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_script_sign_rule", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_script_sign_rule(ruleNo);
-			return returnValue;
+			return ocx.set_script_sign_rule(ruleNo);
 		}
 		
 		// <summary>
@@ -733,8 +685,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_script_signature", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_script_signature();
-			return returnValue;
+			return ocx.add_script_signature();
 		}
 		
 		// <summary>
@@ -746,8 +697,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("cancel_script_sign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.cancel_script_sign();
-			return returnValue;
+			return ocx.cancel_script_sign();
 		}
 		
 		// <summary>
@@ -759,8 +709,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("add_pdf_generate_data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.add_pdf_generate_data(type, subtype, data, dataID);
-			return returnValue;
+			return ocx.add_pdf_generate_data(type, subtype, data, dataID);
 		}
 		
 		// <summary>
@@ -772,8 +721,7 @@ namespace AxZensaVo
 			{
 				throw new AxHost.InvalidActiveXStateException("set_unit_sign_kw", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.set_unit_sign_kw(kw, kwIndex, xOffset, yOffset, width, height);
-			return returnValue;
+			return ocx.set_unit_sign_kw(kw, kwIndex, xOffset, yOffset, width, height);
 		}
 		
 		// <summary>
@@ -787,8 +735,7 @@ namespace AxZensaVo
 			}
 			// The argument order here is the same as set_sign_pos: left, bottom, right, top, page
 			// number.
-			int returnValue = ocx.set_unit_sign_pos(l, b, r, t, pageNo);
-			return returnValue;
+			return ocx.set_unit_sign_pos(l, b, r, t, pageNo);
 		}
 		
 		/// <summary>
